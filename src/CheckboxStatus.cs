@@ -1,0 +1,6 @@
+public enum CheckboxStatus
+{
+    NotChecked, 
+    Indeterminate, 
+    Checked
+}

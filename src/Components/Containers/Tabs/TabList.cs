@@ -1,0 +1,168 @@
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Rendering;
+
+namespace Gallelin.Components.Containers.Tabs;
+
+using Enums;
+using Norrotor.Libs;
+using Microsoft.JSInterop;
+
+
+public class TabList : KTComponent, IDisposable, IAsyncDisposable
+{
+    private DotNetObjectReference<TabList>? _dotNetRef;
+
+    [Inject]
+    private NavigationManager NavigationManager { get; set; } = default!;
+
+    [Inject]
+    private IKTTheme KTTheme { get; set; } = default!;
+
+    [Parameter]
+    public bool AllowNavigation { get; set; } = true;
+
+    public List<TabListItem> Items { get; set; } = [];
+
+    [Parameter]
+    public RenderFragment? ChildContent { get; set; }
+
+    [Parameter]
+    public bool BoldLine { get; set; } = false;
+
+    [Parameter]
+    public EventCallback<TabEventArgs> OnShown { get; set; }
+
+    [Parameter]
+    public EventCallback<TabEventArgs> OnShowing { get; set; }
+
+    [Parameter]
+    public EventCallback<TabEventArgs> OnHidden { get; set; }
+
+    [Parameter]
+    public EventCallback<TabEventArgs> OnHiding { get; set; }
+
+    protected override void BuildRenderTree(RenderTreeBuilder __builder)
+    {
+        __builder.OpenComponent<CascadingValue<TabList>>(0);
+        __builder.AddAttribute(1, "Value", this);
+        __builder.AddAttribute(2, "ChildContent", (RenderFragment)((__builder2) =>
+        {
+            __builder2.OpenElement(3, "ul");
+            __builder2.AddAttribute(4, "id", Id);
+            __builder2.AddAttribute(5, "class", $"nav nav-custom nav-tabs nav-line-tabs {(BoldLine ? "nav-line-tabs-2x" : "")} {GetClasses()}");
+            __builder2.AddAttribute(6, "role", "tablist");
+            __builder2.AddContent(7, ChildContent);
+            __builder2.CloseElement();
+        }));
+
+        __builder.CloseComponent();
+    }
+
+    protected override void OnInitialized()
+    {
+        base.OnInitialized();
+        _dotNetRef = DotNetObjectReference.Create(this);
+    }
+
+    protected override async Task OnAfterRenderAsync(bool firstRender)
+    {
+        await base.OnAfterRenderAsync(firstRender);
+
+        if (firstRender)
+        {
+            await ExecuteVoidJS("ZalvatiaTabs.setEvents", Id, _dotNetRef);
+        }
+    }
+
+    [JSInvokableAttribute("OnEventFired")]
+    public async Task OnEventFired(string eventName, string current, string previous)
+    {
+        var pitem = Items.FirstOrDefault(i => i.TabPaneId == previous?.Substring(1));
+        var citem = Items.FirstOrDefault(i => i.TabPaneId == current?.Substring(1));
+
+        if (eventName == "show.bs.tab")
+        {
+            if (citem is not null)
+            {
+                if (citem.OnShowing.HasDelegate)
+                {
+                    await citem.OnShowing.InvokeAsync(citem);
+                }
+
+            }
+
+            if (OnShowing.HasDelegate)
+            {
+                await OnShowing.InvokeAsync(new TabEventArgs() { Current = citem, Previous = pitem });
+            }
+        }
+        else if (eventName == "shown.bs.tab")
+        {
+            if (citem is not null)
+            {
+
+                if (citem.OnShown.HasDelegate)
+                {
+                    await citem.OnShown.InvokeAsync(citem);
+                }
+            }
+
+            if (OnShown.HasDelegate)
+            {
+                await OnShown.InvokeAsync(new TabEventArgs() { Current = citem, Previous = pitem });
+            }
+
+        }
+        else if (eventName == "hide.bs.tab")
+        {
+            if (citem is not null)
+            {
+                if (citem.OnHiding.HasDelegate)
+                {
+                    await citem.OnHiding.InvokeAsync(citem);
+                }
+            }
+
+            if (OnHiding.HasDelegate)
+            {
+                await OnHiding.InvokeAsync(new TabEventArgs() { Current = citem, Previous = pitem });
+            }
+
+        }
+        else if (eventName == "hidden.bs.tab")
+        {
+
+            if (citem is not null)
+            {
+                if (citem.OnHidden.HasDelegate)
+                {
+                    await citem.OnHidden.InvokeAsync(citem);
+                }
+            }
+
+            if (OnHidden.HasDelegate)
+            {
+                await OnHidden.InvokeAsync(new TabEventArgs() { Current = citem, Previous = pitem });
+            }
+        }
+    }
+
+    public void Dispose()
+    {
+
+        GC.SuppressFinalize(this);
+        _dotNetRef!.Dispose();
+    }
+    public async ValueTask DisposeAsync()
+    {
+
+        GC.SuppressFinalize(this);
+        await ExecuteVoidJS("ZalvatiaTabs.removeEvents", Id);
+    }
+
+    public class TabEventArgs : EventArgs
+    {
+        public TabListItem? Current { get; set; }
+        public TabListItem? Previous { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Gallelin.Components.Datatable.Abstracts
+{
+
+    public interface IDataset
+    {
+        IEnumerable<object> GetData();
+    }
+}

@@ -1,0 +1,44 @@
+/*
+ * Renders a thead element wrapping the caller's header rows. OnInitialized fills an attribute
+ * dictionary once with the base component's class and any style. BuildRenderTree passes that
+ * dictionary to a DynamicElement named "thead" with the child content inside.
+ */
+using Gallelin.Extensions;
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Rendering;
+using Gallelin.Norrotor.Libs;
+
+namespace Gallelin.Components.Forms.Table
+{
+    public class THead : KTComponent
+    {
+        [Parameter]
+        public RenderFragment? ChildContent { get; set; }
+        private Dictionary<string, object> Attributes { get; set; } = new Dictionary<string, object>();
+
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<DynamicElement>(0);
+            builder.AddComponentParameter(1, "Name", "thead");
+            builder.AddComponentParameter(2, "Parameters", Attributes);
+            builder.AddAttribute(3, "ChildContent", (RenderFragment)(childBuilder => childBuilder.AddContent(4, ChildContent)));
+            builder.CloseComponent();
+        }
+
+        protected override void OnInitialized()
+        {
+            // Computed once at initialization and not updated afterwards; when GetClasses returns
+            // null an empty class is written.
+            Attributes.Add("class", GetClasses() ?? "");
+
+            if (Style is not null)
+            {
+                Attributes.Add("style", Style!);
+            }
+            base.OnInitialized();
+        }
+
+        [Inject]
+        private IKTTheme KTTheme { get; set; } = default!;
+    }
+}

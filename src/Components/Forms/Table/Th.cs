@@ -1,0 +1,44 @@
+/*
+ * Renders a th header cell around the caller's content. The base component's class and optional
+ * style go into an attribute dictionary during OnInitialized. BuildRenderTree forwards that
+ * dictionary to a DynamicElement named "th", placing the child content inside it.
+ */
+using Gallelin.Extensions;
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Rendering;
+using Gallelin.Norrotor.Libs;
+
+namespace Gallelin.Components.Forms.Table
+{
+    public class Th : KTComponent
+    {
+        [Parameter]
+        public RenderFragment? ChildContent { get; set; }
+        private Dictionary<string, object> Attributes { get; set; } = new Dictionary<string, object>();
+
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<DynamicElement>(0);
+            builder.AddComponentParameter(1, "Name", "th");
+            builder.AddComponentParameter(2, "Parameters", Attributes);
+            builder.AddAttribute(3, "ChildContent", (RenderFragment)(childBuilder => childBuilder.AddContent(4, ChildContent)));
+            builder.CloseComponent();
+        }
+
+        protected override void OnInitialized()
+        {
+            // Fixed after initialization, so later class changes are ignored; a null class list
+            // becomes an empty string.
+            Attributes.Add("class", GetClasses() ?? "");
+
+            if (Style is not null)
+            {
+                Attributes.Add("style", Style!);
+            }
+            base.OnInitialized();
+        }
+
+        [Inject]
+        private IKTTheme KTTheme { get; set; } = default!;
+    }
+}

@@ -1,0 +1,43 @@
+/*
+ * Renders a tr row around the caller's cells. The base component's class, and its style when set,
+ * are placed into an attribute dictionary once in OnInitialized. BuildRenderTree forwards that
+ * dictionary to a DynamicElement named "tr".
+ */
+using Gallelin.Extensions;
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Rendering;
+using Gallelin.Norrotor.Libs;
+
+namespace Gallelin.Components.Forms.Table
+{
+    public class Tr : KTComponent
+    {
+        [Parameter]
+        public RenderFragment? ChildContent { get; set; }
+        private Dictionary<string, object> Attributes { get; set; } = new Dictionary<string, object>();
+
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<DynamicElement>(0);
+            builder.AddComponentParameter(1, "Name", "tr");
+            builder.AddComponentParameter(2, "Parameters", Attributes);
+            builder.AddAttribute(3, "ChildContent", (RenderFragment)(childBuilder => childBuilder.AddContent(4, ChildContent)));
+            builder.CloseComponent();
+        }
+
+        protected override void OnInitialized()
+        {
+            // Only evaluated at initialization, so the row keeps its first class value; a null
+            // result is stored as an empty string.
+            Attributes.Add("class", GetClasses() ?? "");
+
+            if (Style is not null)
+            {
+                Attributes.Add("style", Style!);
+            }
+            base.OnInitialized();
+        }
+        [Inject]
+        private IKTTheme KTTheme { get; set; } = default!;
+    }
+}

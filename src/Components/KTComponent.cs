@@ -1,0 +1,193 @@
+/*
+ * Base for dashboard components. It gives each component a generated Id, class text built from
+ * style enums, a busy overlay keyed by that Id, and script calls through the retrying runtime.
+ * Visibility is handled by adding or removing the Display.None class in OnParametersSetAsync,
+ * where an internal flag set by Show or Hide overrides the Visible parameter. When Dependencies is
+ * set, the same method also rebuilds Style from the measured heights of the listed elements.
+ */
+using Gallelin.Enums;
+using Gallelin.Extensions;
+using Gallelin.Norrotor.Libs;
+using Microsoft.AspNetCore.Components;
+using System;
+
+namespace Gallelin.Components;
+
+public class KTComponent : ComponentBase
+{
+    /// <summary>
+    /// Null means follow the Visible parameter. After the first Show or Hide call the flag stays
+    /// set and always wins over Visible.
+    /// </summary>
+    private bool? _internalVisible;
+
+    /// <summary>
+    /// Captured once from the first Style seen, so repeated parameter sets rebuild Style from the
+    /// same base instead of appending to their own output.
+    /// </summary>
+    private string? _originalStyle;
+
+    [Parameter]
+    public string Id { get; set; } = string.Empty;
+
+    /// <summary>
+    ///     Indicates which html tags wil be rendered.
+    /// </summary>
+    [Parameter]
+    public string? Tag { get; set; }
+
+    /// <summary>
+    ///     Indicates the css styles which will be applied to the component.
+    /// </summary>
+    [Parameter]
+    public Enum[] Classes { get; set; } = Array.Empty<Enum>();
+
+    /// <summary>
+    ///     Convenient short to define a visible parameter using the Display.None Enum.
+    /// </summary>
+    [Parameter]
+    public bool Visible { get; set; } = true;
+
+    /// <summary>
+    ///     Indicates if a tooltip will be rendered.
+    /// </summary>
+    [Parameter]
+    public string? Tooltip { get; set; }
+
+    /// <summary>
+    ///     Extra classes which can we added.
+    /// </summary>
+    [Parameter]
+    public string? ExtraClasses { get; set; }
+
+    /// <summary>
+    ///     Style attribute to apply to the component
+    /// </summary>
+    [Parameter]
+    public string? Style { get; set; }
+
+    /// <summary>
+    ///     Array of element ids this component depends on.
+    ///     This component will grow to accommodate others and fit inside the parent.
+    /// </summary>
+    [Parameter]
+    public string[] Dependencies { get; set; } = Array.Empty<string>();
+
+    /// <summary>
+    ///     Extra pixels to take into account which other elements from the page.
+    /// </summary>
+    [Parameter]
+    public int DependenciesExtraOffset { get; set; }
+
+    /// <summary>
+    ///     Display UI blocking component.
+    /// </summary>
+    [Inject]
+    protected IKTBlockUI BlockUI { get; set; } = null!;
+
+    [Inject]
+    protected IKTJSRuntime JS { get; set; } = null!;
+
+    [Inject]
+    protected IKTUtils KTUtils { get; set; } = null!;
+
+    public KTComponent()
+    {
+        if (string.IsNullOrEmpty(Id))
+        {
+            // Parameters are not set yet when the constructor runs, so this always produces a
+            // fresh Id. A generic name such as Foo`1 becomes Foo-1. An Id passed as a parameter
+            // later replaces it.
+            Id = $"{GetType().Name.Replace("`", "-")}-{Guid.NewGuid()}";
+        }
+    }
+
+    protected string? GetClasses()
+    {
+        return Classes.GetDistinctDescriptions(ExtraClasses);
+    }
+
+    public async Task Block()
+    {
+        await BlockUI.Block(Id);
+    }
+
+    public async Task Unblock()
+    {
+        await BlockUI.Release(Id);
+    }
+
+    protected async Task<T> ExecuteJS<T>(string identifier, params object[] args)
+    {
+        return await JS.InvokeAsync<T>(identifier, args);
+    }
+
+    protected async Task ExecuteVoidJS(string identifier, params object[] args)
+    {
+        await JS.InvokeVoidAsync(identifier, args);
+    }
+
+    protected override async Task OnParametersSetAsync()
+    {
+        var visible = Visible;
+        if (_internalVisible != null)
+        {
+            visible = _internalVisible.Value;
+        }
+
+        // The Contains checks keep Display.None from being added twice. They also avoid rebuilding
+        // the array when nothing changes.
+        if (!visible && !Classes.Contains(Display.None))
+        {
+            Classes = Classes.Add(Display.None);
+        }
+        else if (visible && Classes.Contains(Display.None))
+        {
+            // Removal compares class text, so any other enum value whose description equals that
+            // of Display.None is dropped as well.
+            Classes = Classes.Where(x => !x.GetDescription().Equals(Display.None.GetDescription())).ToArray();
+        }
+
+        if (Dependencies.Length > 0)
+        {
+            _originalStyle ??= Style;
+            // The listed ids are sent as CSS selectors, and the returned height is rounded to an
+            // int.
+            var height = Convert.ToInt32(await ExecuteJS<double>("EpsHtmlElementComponent.getOuterHeight", Dependencies.Select(d => $"#{d}").ToArray()));
+            // A positive height restores the original Style. Zero or a negative height appends a
+            // calc expression to it.
+            if (height>0)
+                Style = _originalStyle ?? "";
+            else
+                Style = $"{_originalStyle} calc(100vh-{height}px)";
+        }
+
+        await base.OnParametersSetAsync();
+    }
+
+    public virtual async Task Show()
+    {
+        _internalVisible = true;
+        // InvokeAsync runs StateHasChanged on the renderer's context, so Show and Hide can be
+        // called from outside a render event.
+        await InvokeAsync(StateHasChanged);
+    }
+
+    public virtual async Task Hide()
+    {
+        _internalVisible = false;
+        await InvokeAsync(StateHasChanged);
+    }
+
+    public async Task Focus()
+    {
+        // The script is given Id, so the rendered markup must carry that same id for focus to find
+        // the element.
+        await ExecuteVoidJS("EpsHtmlElementComponent.focus", Id);
+    }
+
+    public async Task Blur()
+    {
+        await ExecuteVoidJS("EpsHtmlElementComponent.blur", Id);
+    }
+}

@@ -1,0 +1,50 @@
+using System.ComponentModel;
+
+namespace Gallelin.Enums
+{
+    public enum BackgroundImageSize
+    {
+        [Description("bgi-size-auto")]
+        Auto,
+        [Description("bgi-size-cover")]
+        Cover,
+        [Description("bgi-size-Contain")]
+        Contain,
+
+        [Description("bgi-size-sm-auto")]
+        SmAuto,
+        [Description("bgi-size-sm-cover")]
+        SmCover,
+        [Description("bgi-size-sm-Contain")]
+        SmContain,
+
+        [Description("bgi-size-md-auto")]
+        MdAuto,
+        [Description("bgi-size-md-cover")]
+        MdCover,
+        [Description("bgi-size-md-Contain")]
+        MdContain,
+
+        [Description("bgi-size-lg-auto")]
+        LgAuto,
+        [Description("bgi-size-lg-cover")]
+        LgCover,
+        [Description("bgi-size-lg-Contain")]
+        LgContain,
+
+        [Description("bgi-size-xl-auto")]
+        XlAuto,
+        [Description("bgi-size-xl-cover")]
+        XlCover,
+        [Description("bgi-size-xl-Contain")]
+        XlContain,
+
+        [Description("bgi-size-xxl-auto")]
+        XxlAuto,
+        [Description("bgi-size-xxl-cover")]
+        XxlCover,
+        [Description("bgi-size-xxl-Contain")]
+        XxlContain
+
+    }
+}

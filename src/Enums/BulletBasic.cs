@@ -1,0 +1,9 @@
+using System.ComponentModel;
+
+namespace Gallelin.Enums;
+
+public enum BulletBasic
+{
+    [Description("bullet")]
+    Auto
+}

@@ -1,0 +1,12 @@
+using System.ComponentModel;
+
+namespace Gallelin.Enums;
+
+public enum ButtonState
+{
+    [Description("active")]
+    Active,
+
+    [Description("disabled")]
+    Disabled
+}

@@ -1,0 +1,63 @@
+using System.ComponentModel;
+
+namespace Gallelin.Enums;
+
+public enum IconSize
+{
+    [Description("fs-base")]
+    FsBase,
+    [Description("fs-fluid")]
+    FsFluid,
+    [Description("fs-1")]
+    Fs1,
+    [Description("fs-2")]
+    Fs2,
+    [Description("fs-3")]
+    Fs3,
+    [Description("fs-4")]
+    Fs4,
+    [Description("fs-5")]
+    Fs5,
+    [Description("fs-6")]
+    Fs6,
+    [Description("fs-7")]
+    Fs7,
+    [Description("fs-8")]
+    Fs8,
+    [Description("fs-9")]
+    Fs9,
+    [Description("fs-10")]
+    Fs10,
+    [Description("fs-2x")]
+    Fs2x,
+    [Description("fs-3x")]
+    Fs3x,
+    [Description("fs-4x")]
+    Fs4x,
+    [Description("fs-5x")]
+    Fs5x,
+    [Description("fs-2qx")]
+    Fs2qx,
+    [Description("fs-3qx")]
+    Fs3qx,
+    [Description("fs-4qx")]
+    Fs4qx,
+    [Description("fs-5qx")]
+    Fs5qx,
+    [Description("fs-2hx")]
+    Fs2hx,
+    [Description("fs-3hx")]
+    Fs3hx,
+    [Description("fs-4hx")]
+    Fs4hx,
+    [Description("fs-5hx")]
+    Fs5hx,
+    [Description("fs-2tx")]
+    Fs2tx,
+    [Description("fs-3tx")]
+    Fs3tx,
+    [Description("fs-4tx")]
+    Fs4tx,
+    [Description("fs-5tx")]
+    Fs5tx,
+}

@@ -1,0 +1,10 @@
+using System.ComponentModel;
+namespace Gallelin.Enums;
+
+public enum InputGroupSize
+{
+    [Description("input-group-sm")]
+    Sm,
+    [Description("input-group-lg")]
+    Lg
+}

@@ -1,0 +1,67 @@
+using System.ComponentModel;
+
+namespace Gallelin.Enums;
+
+public enum JustifyContent
+{
+    [Description("justify-content-start")]
+    Start,
+    [Description("justify-content-end")]
+    End,
+    [Description("justify-content-center")]
+    Center,
+    [Description("justify-content-between")]
+    Between,
+    [Description("justify-content-around")]
+    Around,
+    [Description("justify-content-sm-start")]
+    SmStart,
+    [Description("justify-content-sm-end")]
+    SmEnd,
+    [Description("justify-content-sm-center")]
+    SmCenter,
+    [Description("justify-content-sm-between")]
+    SmBetween,
+    [Description("justify-content-sm-around")]
+    SmAround,
+    [Description("justify-content-md-start")]
+    MdStart,
+    [Description("justify-content-md-end")]
+    MdEnd,
+    [Description("justify-content-md-center")]
+    MdCenter,
+    [Description("justify-content-md-between")]
+    MdBetween,
+    [Description("justify-content-md-around")]
+    MdAround,
+    [Description("justify-content-lg-start")]
+    LgStart,
+    [Description("justify-content-lg-end")]
+    LgEnd,
+    [Description("justify-content-lg-center")]
+    LgCenter,
+    [Description("justify-content-lg-between")]
+    LgBetween,
+    [Description("justify-content-lg-around")]
+    LgAround,
+    [Description("justify-content-xl-start")]
+    XlStart,
+    [Description("justify-content-xl-end")]
+    XlEnd,
+    [Description("justify-content-xl-center")]
+    XlCenter,
+    [Description("justify-content-xl-between")]
+    XlBetween,
+    [Description("justify-content-xl-around")]
+    XlAround,
+    [Description("justify-content-xxl-start")]
+    XxlStart,
+    [Description("justify-content-xxl-end")]
+    XxlEnd,
+    [Description("justify-content-xxl-center")]
+    XxlCenter,
+    [Description("justify-content-xxl-between")]
+    XxlBetween,
+    [Description("justify-content-xxl-around")]
+    XxlAround
+}

@@ -1,0 +1,13 @@
+using System.ComponentModel;
+
+namespace Gallelin.Enums
+{
+    public enum Spinner
+    {
+        [Description("spinner-border")]
+        border,
+
+        [Description("spinner-grow")]
+        Grow
+    }
+}

@@ -1,0 +1,10 @@
+using System.ComponentModel;
+
+namespace Gallelin.Enums
+{
+    public enum TextTruncate
+    {
+        [Description("text-truncate")]
+        Trunc
+    }
+}

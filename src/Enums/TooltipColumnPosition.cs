@@ -1,0 +1,8 @@
+namespace Gallelin.Enums
+{
+    public enum TooltipColumnPosition
+    {
+        Left,
+        Right
+    }
+}
