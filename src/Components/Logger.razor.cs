@@ -120,7 +120,7 @@ public class Logger : KTComponent
 
             builder.OpenElement(25, "td");
             builder.AddAttribute(26, "class", "min-w-70px");
-            builder.OpenComponent<Badge>(27);
+            builder.OpenComponent<Badges.Badge>(27);
             builder.AddComponentParameter(28, "Text", item.BadgeText);
             builder.AddComponentParameter(29, "Color", item.BadgeColor);
             builder.AddComponentParameter(30, "Scheme", BadgeScheme.Square);

@@ -6,7 +6,6 @@ namespace Gallelin.Components.Containers;
 using Enums;
 using Extensions;
 using Norrotor.Libs;
-using Navigations;
 
 public class Img : KTComponent
 {

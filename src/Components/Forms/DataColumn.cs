@@ -1,5 +1,4 @@
 using Common.Libs.Extensions;
-using Gallelin.Components.Theme.Core;
 using Gallelin.Enums;
 using Gallelin.Extensions;
 using Gallelin.Norrotor.Libs;

@@ -1,7 +1,6 @@
 using Common.Libs.Extensions;
 using Common.Libs.Models;
 using Gallelin.Components.Datatable.Options;
-using Gallelin.Components.Forms.ClientSide.Buttons;
 using Gallelin.Enums;
 using Gallelin.Extensions;
 using Gallelin.Norrotor.Libs;
@@ -1012,9 +1011,9 @@ namespace Gallelin.Components.Forms
         {
             await JS.InvokeVoidAsync("ZalvatiaDatatableComponent.scrollToPosition", Id, index);
         }
-        public Task<Search?> GetSearch()
+        public Task<Common.Libs.Models.Search?> GetSearch()
         {
-            return JS.InvokeAsync<Search>("ZalvatiaDatatableComponent.getSearch", Id);
+            return JS.InvokeAsync<Common.Libs.Models.Search>("ZalvatiaDatatableComponent.getSearch", Id);
         }
         public Task<OrderOptions[]?> GetOrder()
         {
@@ -1062,7 +1061,7 @@ namespace Gallelin.Components.Forms
             if (!string.IsNullOrEmpty(DataUrl) && DataUrlMethod.ToUpper() == "POST")
             {
                 var columnindex = GetColummnIndex(KeyFieldname);
-                var search = await JS.InvokeAsync<Search>("ZalvatiaDatatableComponent.getSearch", Id);
+                var search = await JS.InvokeAsync<Common.Libs.Models.Search>("ZalvatiaDatatableComponent.getSearch", Id);
                 var order = await JS.InvokeAsync<OrderOptions[]>("ZalvatiaDatatableComponent.getOrder", Id);
                 var form = new MultipartFormDataContent
                 {

@@ -1,6 +1,5 @@
 #nullable disable warnings
 
-using Common.Libs.Consts;
 
 using Common.Localization;
 

@@ -81,7 +81,7 @@ public class HeaderMenu : KTComponent, IAsyncDisposable, IDisposable
                     trigger.AddComponentParameter(18, "Visible", ShowBadge);
                     trigger.AddAttribute(19, "ChildContent", (RenderFragment)(badge =>
                     {
-                        badge.OpenComponent<Badge>(20);
+                        badge.OpenComponent<Badges.Badge>(20);
                         badge.AddComponentParameter(21, "Classes", BadgeClasses);
                         badge.AddComponentParameter(22, "Scheme", BadgeScheme);
                         badge.AddComponentParameter(23, "Color", BadgeColor);

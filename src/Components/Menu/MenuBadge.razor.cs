@@ -21,7 +21,7 @@ public class MenuBadge : KTComponent
     {
         builder.OpenElement(0, "span");
         builder.AddAttribute(1, "class", "menu-badge");
-        builder.OpenComponent<Badge>(2);
+        builder.OpenComponent<Badges.Badge>(2);
         builder.AddComponentParameter(3, "Text", Text);
         builder.AddComponentParameter(4, "Color", Color);
         builder.AddComponentParameter(5, "Scheme", Scheme);

@@ -1,5 +1,4 @@
 using Microsoft.AspNetCore.Components.Rendering;
-using Common.Libs.Consts;
 using Common.Localization;
 using Gallelin.Norrotor.Libs;
 using Microsoft.AspNetCore.Components;

@@ -1,4 +1,3 @@
-using Gallelin.Attributes;
 using Gallelin.Components.Containers;
 using Gallelin.Enums;
 using Gallelin.Extensions;

@@ -6,7 +6,7 @@
  * with a position, a timer and a progress-bar flag, and no message.
  */
 using System.Threading.Tasks;
-using SweetAlertService;
+using static Gallelin.Services.SweetAlertService;
 
 namespace Gallelin.Services.Interfaces
 {
