@@ -153,7 +153,7 @@ public class KTComponent : ComponentBase
             _originalStyle ??= Style;
             // The listed ids are sent as CSS selectors, and the returned height is rounded to an
             // int.
-            var height = Convert.ToInt32(await ExecuteJS<double>("EpsHtmlElementComponent.getOuterHeight", Dependencies.Select(d => $"#{d}").ToArray()));
+            var height = Convert.ToInt32(await ExecuteJS<double>("ZalvatiaHtmlElementComponent.getOuterHeight", Dependencies.Select(d => $"#{d}").ToArray()));
             // A positive height restores the original Style. Zero or a negative height appends a
             // calc expression to it.
             if (height>0)
@@ -183,11 +183,11 @@ public class KTComponent : ComponentBase
     {
         // The script is given Id, so the rendered markup must carry that same id for focus to find
         // the element.
-        await ExecuteVoidJS("EpsHtmlElementComponent.focus", Id);
+        await ExecuteVoidJS("ZalvatiaHtmlElementComponent.focus", Id);
     }
 
     public async Task Blur()
     {
-        await ExecuteVoidJS("EpsHtmlElementComponent.blur", Id);
+        await ExecuteVoidJS("ZalvatiaHtmlElementComponent.blur", Id);
     }
 }

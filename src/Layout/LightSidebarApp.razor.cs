@@ -62,7 +62,7 @@ namespace Gallelin.Layout
 			await base.OnAfterRenderAsync(firstRender);
 			if (firstRender)
 			{
-				string SidebarMinimizeState = await JS!.InvokeAsync<string>("EpsCookie.get", "data-kt-app-sidebar-minimize");
+				string SidebarMinimizeState = await JS!.InvokeAsync<string>("ZalvatiaCookie.get", "data-kt-app-sidebar-minimize");
 				if (SidebarMinimizeState != null)
 				{
 					_helper.addBodyAttribute("data-kt-app-sidebar-minimize", SidebarMinimizeState);

@@ -42,7 +42,7 @@ namespace Gallelin.Components.ApexCharts
         {
             await base.OnAfterRenderAsync(firstRender);
 
-            await ExecuteVoidJS("EpsApexChartComponent.init", Id, CreateOptions(), _dotNetRef);
+            await ExecuteVoidJS("ZalvatiaApexChartComponent.init", Id, CreateOptions(), _dotNetRef);
         }
         /// <summary>
         /// Destory JS
@@ -50,7 +50,7 @@ namespace Gallelin.Components.ApexCharts
         /// <returns></returns>
         async ValueTask IAsyncDisposable.DisposeAsync()
         {
-            await ExecuteVoidJS("EpsApexChartComponent.destroy", Id);
+            await ExecuteVoidJS("ZalvatiaApexChartComponent.destroy", Id);
         }
 
         /// <summary>

@@ -39,7 +39,7 @@ namespace Gallelin.Components.ApexCharts
         {
             await base.OnAfterRenderAsync(firstRender);
 
-            await ExecuteVoidJS("EpsApexChartComponent.init", Id, await CreateOptions(), _dotNetRef);
+            await ExecuteVoidJS("ZalvatiaApexChartComponent.init", Id, await CreateOptions(), _dotNetRef);
         }
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace Gallelin.Components.ApexCharts
         /// <returns></returns>
         async ValueTask IAsyncDisposable.DisposeAsync()
         {
-            await ExecuteVoidJS("EpsApexChartComponent.destroy", Id);
+            await ExecuteVoidJS("ZalvatiaApexChartComponent.destroy", Id);
         }
 
         /// <summary>

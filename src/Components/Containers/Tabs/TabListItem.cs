@@ -156,7 +156,7 @@ namespace Gallelin.Components.Containers.Tabs
 
                 if (!string.IsNullOrEmpty(UrlTabId) && UrlTabId.Equals(TabPaneId) && !NavigationClicked)
                 {
-                    await ExecuteVoidJS("EpsTabs.show", TabPaneId);
+                    await ExecuteVoidJS("ZalvatiaTabs.show", TabPaneId);
                 }
 
                 NavigationClicked = false;
@@ -170,7 +170,7 @@ namespace Gallelin.Components.Containers.Tabs
                 NavigationClicked = true;
                 var current = NavigationManager.Uri.Split("#").FirstOrDefault();
 
-                await ExecuteVoidJS("EpsTabs.onBeforeNavigateToTab", TabPaneId);
+                await ExecuteVoidJS("ZalvatiaTabs.onBeforeNavigateToTab", TabPaneId);
 
                 NavigationManager.NavigateTo(
                     uri: $"{current}#{TabPaneId}",
