@@ -1,7 +1,7 @@
 /*
  * Startup extensions that add the dashboard's interface services to the container and load the
  * theme and icon settings. AddGallelin registers the JS bridge, toast, alert and utility services,
- * the shared theme and state objects, and every BaseStateService subclass found in this library
+ * the shared theme and state objects, the session timer, and every BaseStateService subclass found in this library
  * and in the assembly that calls it. Both methods then read embedded JSON resources into the
  * static KTThemeSettings and KTIconsSettings. AddGallelinServer registers only the theme and
  * bootstrap objects plus the same settings.
@@ -31,6 +31,7 @@ namespace Gallelin
             services.AddSingleton<IKTTheme, KTTheme>(p => new KTTheme(p.GetRequiredService<IKTJSRuntime>()));
             services.AddSingleton<IBootstrapBase, BootstrapBase>();
             services.AddSingleton<IKTState, KTState>();
+            services.AddScoped<ITimerService, SessionTimer>();
 
             // Subclasses in this library are registered as singletons under their own concrete
             // type, so they are injected by class rather than by interface.

@@ -1,8 +1,8 @@
 /*
  * Base for dashboard components. It gives each component a generated Id, class text built from
  * style enums, a busy overlay keyed by that Id, and script calls through the retrying runtime.
- * Visibility is handled by adding or removing the Display.None class in OnParametersSetAsync,
- * where an internal flag set by Show or Hide overrides the Visible parameter. When Dependencies is
+ * Visibility is handled by adding or removing the Display.None class in OnParametersSetAsync and
+ * in Show and Hide, where an internal flag set by Show or Hide overrides the Visible parameter. When Dependencies is
  * set, the same method also rebuilds Style from the measured heights of the listed elements.
  */
 using Gallelin.Enums;
@@ -129,6 +129,30 @@ public class KTComponent : ComponentBase
 
     protected override async Task OnParametersSetAsync()
     {
+        ApplyVisible();
+
+        if (Dependencies.Length > 0)
+        {
+            _originalStyle ??= Style;
+            // The listed ids are sent as CSS selectors, and the returned height is rounded to an
+            // int.
+            var height = Convert.ToInt32(await ExecuteJS<double>("ZalvatiaHtmlElementComponent.getOuterHeight", Dependencies.Select(d => $"#{d}").ToArray()));
+            // Zero height restores the original Style. A positive height appends a height that
+            // fills the rest of the viewport.
+            if (height<=0)
+                Style = _originalStyle ?? "";
+            else
+                Style = $"{_originalStyle} height: calc(100vh - {height + DependenciesExtraOffset}px);";
+        }
+
+        await base.OnParametersSetAsync();
+    }
+
+    /// <summary>
+    /// Adds or removes Display.None, so Show and Hide take effect on the next render.
+    /// </summary>
+    private void ApplyVisible()
+    {
         var visible = Visible;
         if (_internalVisible != null)
         {
@@ -147,27 +171,12 @@ public class KTComponent : ComponentBase
             // of Display.None is dropped as well.
             Classes = Classes.Where(x => !x.GetDescription().Equals(Display.None.GetDescription())).ToArray();
         }
-
-        if (Dependencies.Length > 0)
-        {
-            _originalStyle ??= Style;
-            // The listed ids are sent as CSS selectors, and the returned height is rounded to an
-            // int.
-            var height = Convert.ToInt32(await ExecuteJS<double>("ZalvatiaHtmlElementComponent.getOuterHeight", Dependencies.Select(d => $"#{d}").ToArray()));
-            // A positive height restores the original Style. Zero or a negative height appends a
-            // calc expression to it.
-            if (height>0)
-                Style = _originalStyle ?? "";
-            else
-                Style = $"{_originalStyle} calc(100vh-{height}px)";
-        }
-
-        await base.OnParametersSetAsync();
     }
 
     public virtual async Task Show()
     {
         _internalVisible = true;
+        ApplyVisible();
         // InvokeAsync runs StateHasChanged on the renderer's context, so Show and Hide can be
         // called from outside a render event.
         await InvokeAsync(StateHasChanged);
@@ -176,6 +185,7 @@ public class KTComponent : ComponentBase
     public virtual async Task Hide()
     {
         _internalVisible = false;
+        ApplyVisible();
         await InvokeAsync(StateHasChanged);
     }
 
