@@ -44,29 +44,6 @@ namespace Gallelin.Components.ApexCharts
         {
             await base.OnAfterRenderAsync(firstRender);
 
-            Data = new List<LineChartData>()
-            {
-                new LineChartData
-                {
-                    Name="Ύδρευση",
-                    Color=KTColor.Primary,
-                    Data=new List<decimal?>(){ 44, 55, 57, 56, 61, 58, 63, 60, 66}
-                },
-                new LineChartData
-                {
-                    Name="Ρεύμα",
-                    Color=KTColor.Success,
-                    Data=new List<decimal?>(){ 76, 85, 101, 98, 87, 105, 91, 114, 94 }
-                },new LineChartData
-                {
-                    Name="Αέριο",
-                    Color=KTColor.Info,
-                    Data=new List<decimal?>(){ 35, 41, 36, 26, 45, 48, 52, 53, 41}
-                }
-            };
-
-            ColumnNames = new List<string>() { "Feb", "Mar", "Apr", "May", "Jun", "Jul", "Aug", "Sep", "Oct" };
-
             await ExecuteVoidJS("ZalvatiaApexChartComponent.init", Id, await CreateOptions(), _dotNetRef);
         }
 
@@ -106,7 +83,7 @@ namespace Gallelin.Components.ApexCharts
                     {
                         horizontal = false,
                         columnWidth = "55%",
-                        borderRadius = "rounded"
+                        borderRadius = 5
                     }
                 },
                 dataLabels = new

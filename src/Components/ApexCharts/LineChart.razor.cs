@@ -105,7 +105,7 @@ namespace Gallelin.Components.ApexCharts
                     {
                         horizontal = false,
                         columnWidth = $"{ColumnWidth}%",
-                        borderRadius = "rounded"
+                        borderRadius = 5
                     }
                 },
                 legend = new
