@@ -16,6 +16,8 @@ public class BaseMenu : KTComponent
     
     protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
+        // Built at each render, so Show/Hide (Display.None in Classes) take effect.
+        Attributes["class"] = "menu menu-sub menu-sub-dropdown " + GetClasses();
         builder.OpenComponent<DynamicElement>(0);
         builder.AddComponentParameter(1, "Name", "div");
         builder.AddComponentParameter(2, "Parameters", Attributes);
@@ -32,7 +34,6 @@ public class BaseMenu : KTComponent
         // Add ktMenu
         Attributes.Add("data-kt-menu", "true");
 
-        Attributes["class"] = "menu menu-sub menu-sub-dropdown " + GetClasses();
         
         await base.OnInitializedAsync();
     }
