@@ -1,8 +1,9 @@
 /*
  * Base for dashboard components. It gives each component a generated Id, class text built from
  * style enums, a busy overlay keyed by that Id, and script calls through the retrying runtime.
- * Visibility is handled by adding or removing the Display.None class in OnParametersSetAsync and
- * in Show and Hide, where an internal flag set by Show or Hide overrides the Visible parameter. When Dependencies is
+ * Visibility is handled by adding or removing the Display.None class in OnParametersSetAsync,
+ * where an internal flag set by Show or Hide overrides the Visible parameter; Show and Hide run
+ * that method again. When Dependencies is
  * set, the same method also rebuilds Style from the measured heights of the listed elements.
  */
 using Gallelin.Enums;
@@ -133,7 +134,7 @@ public class KTComponent : ComponentBase
 
         if (Dependencies.Length > 0)
         {
-            _originalStyle ??= Style;
+            _originalStyle ??= Style ?? "";
             // The listed ids are sent as CSS selectors, and the returned height is rounded to an
             // int.
             var height = Convert.ToInt32(await ExecuteJS<double>("ZalvatiaHtmlElementComponent.getOuterHeight", Dependencies.Select(d => $"#{d}").ToArray()));
@@ -149,7 +150,7 @@ public class KTComponent : ComponentBase
     }
 
     /// <summary>
-    /// Adds or removes Display.None, so Show and Hide take effect on the next render.
+    /// Adds or removes Display.None from Classes, following Show and Hide over Visible.
     /// </summary>
     private void ApplyVisible()
     {
@@ -176,16 +177,17 @@ public class KTComponent : ComponentBase
     public virtual async Task Show()
     {
         _internalVisible = true;
-        ApplyVisible();
-        // InvokeAsync runs StateHasChanged on the renderer's context, so Show and Hide can be
-        // called from outside a render event.
+        // The parameter step runs again, so components that build their class text there pick up
+        // the change. InvokeAsync runs on the renderer's context, so Show and Hide can be called
+        // from outside a render event.
+        await InvokeAsync(OnParametersSetAsync);
         await InvokeAsync(StateHasChanged);
     }
 
     public virtual async Task Hide()
     {
         _internalVisible = false;
-        ApplyVisible();
+        await InvokeAsync(OnParametersSetAsync);
         await InvokeAsync(StateHasChanged);
     }
 

@@ -36,7 +36,8 @@ namespace Gallelin.Norrotor.Libs
         public string GetSvgIcon(string path, string cssClass)
         {
             var suffix = "." + path.Replace('/', '.');
-            var resource = _assembly.GetManifestResourceNames().FirstOrDefault(n => n.StartsWith("Gallelin.icons.") && n.EndsWith(suffix));
+            // The embedded names keep the folder separators of the build machine ('/' or '\').
+            var resource = _assembly.GetManifestResourceNames().FirstOrDefault(n => n.StartsWith("Gallelin.icons.") && n.Replace('/', '.').Replace('\\', '.').EndsWith(suffix));
             if (resource is null)
                 return string.Empty;
             using var reader = new StreamReader(_assembly.GetManifestResourceStream(resource)!);
