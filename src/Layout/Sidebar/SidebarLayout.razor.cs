@@ -1,3 +1,4 @@
+using Gallelin.Layout.Helpers;
 using Gallelin.Norrotor.Libs;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
@@ -70,6 +71,9 @@ namespace Gallelin.Layout.Sidebar
 			{
 				SidebarMinimizeState = "on";
 			}
+			// The body attribute minimizes the sidebar; the cookie is what the app shells restore it from.
+			new KTThemeHelpers(JS).addBodyAttribute("data-kt-app-sidebar-minimize", SidebarMinimizeState);
+			JS.InvokeVoid("ZalvatiaCookie.set", "data-kt-app-sidebar-minimize", SidebarMinimizeState);
 		}
 
 		private string sidebar = null!;
@@ -141,6 +145,7 @@ namespace Gallelin.Layout.Sidebar
 			if (firstRender)
 			{
 				sidebar = await JS!.InvokeAsync<string>("document.body.getAttribute", "data-kt-app-layout");
+				SidebarMinimizeState = await JS.InvokeAsync<string>("document.body.getAttribute", "data-kt-app-sidebar-minimize") ?? SidebarMinimizeState;
 				StateHasChanged();
 			}
 		}

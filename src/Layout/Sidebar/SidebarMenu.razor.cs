@@ -44,7 +44,7 @@ namespace Gallelin.Layout.Sidebar
 
 			builder.OpenElement(15, "div");
 			builder.AddAttribute(16, "class", "menu menu-column menu-rounded menu-sub-indention fw-semibold fs-6");
-			builder.AddAttribute(17, "id", "#kt_app_sidebar_menu");
+			builder.AddAttribute(17, "id", "kt_app_sidebar_menu");
 			builder.AddAttribute(18, "data-kt-menu", "true");
 			builder.AddAttribute(19, "data-kt-menu-expand", "false");
 			builder.AddContent(20, ChildContent);

@@ -1,4 +1,4 @@
-// The library's element helpers, block overlay and cookie reader, called from the C# through
+// The library's element helpers, block overlay and cookie, called from the C# through
 // KTJSRuntime. Elements are found by id, or by a CSS selector where a function says so.
 (function () {
     const byId = id => document.getElementById(id);
@@ -56,6 +56,10 @@
         get: name => {
             const pair = document.cookie.split('; ').find(c => c.startsWith(encodeURIComponent(name) + '='));
             return pair ? decodeURIComponent(pair.substring(pair.indexOf('=') + 1)) : null;
+        },
+        // Kept for a year, for the whole site.
+        set: (name, value) => {
+            document.cookie = `${encodeURIComponent(name)}=${encodeURIComponent(value)}; path=/; max-age=31536000; SameSite=Lax`;
         }
     };
 })();

@@ -37,8 +37,8 @@ public class NavBarWrapper : ComponentBase
             builder.OpenElement(6, "div");
             builder.AddAttribute(7, "class", "btn btn-icon btn-active-color-primary w-35px h-35px");
             builder.AddAttribute(8, "id", "kt_app_header_menu_toggle");
-            // ToggleIcon is inserted as raw markup, not encoded text.
-            builder.AddContent(9, new MarkupString(ToggleIcon));
+            // ToggleIcon is an SVG icon path, drawn through the theme.
+            builder.AddContent(9, (MarkupString)KTTheme.GetSvgIcon(ToggleIcon, "svg-icon svg-icon-1"));
             builder.CloseElement();
             builder.CloseElement();
         }

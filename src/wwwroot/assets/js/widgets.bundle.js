@@ -1,0 +1,1 @@
+// Placeholder for a theme script that is not available.
