@@ -32,6 +32,7 @@ namespace Gallelin
             services.AddSingleton<IBootstrapBase, BootstrapBase>();
             services.AddSingleton<IKTState, KTState>();
             services.AddScoped<ITimerService, SessionTimer>();
+            services.AddScoped<Components.Datatable.Interop.IDatatableInterop, Components.Datatable.Interop.DatatableInterop>();
 
             // Subclasses in this library are registered as singletons under their own concrete
             // type, so they are injected by class rather than by interface.

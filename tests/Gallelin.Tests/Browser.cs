@@ -39,6 +39,7 @@ public sealed class BrowserFixture : IAsyncLifetime
         builder.WebHost.UseUrls("http://127.0.0.1:0");
         _app = builder.Build();
         _app.UseStaticFiles(options);
+        Gallelin.Stubs.DataTableServer.MapDataTableServer(_app, "/api/rows");
         _app.MapFallbackToFile("index.html", options);
         await _app.StartAsync();
         BaseUrl = _app.Urls.First().TrimEnd('/') + "/";

@@ -62,7 +62,7 @@ public class ButtonDataColumn : DataColumn
     if (!Indicators.Contains(data))
     {
       Indicators.Add(data);
-      await InvokeAsync(StateHasChanged);
+      await Table.ReDraw();
     }
   }
 
@@ -71,7 +71,7 @@ public class ButtonDataColumn : DataColumn
     if (Indicators.Contains(data))
     {
       Indicators.Remove(data);
-      await InvokeAsync(StateHasChanged);
+      await Table.ReDraw();
     }
   }
 
@@ -80,7 +80,7 @@ public class ButtonDataColumn : DataColumn
     if (!Disables.Contains(data))
     {
       Disables.Add(data);
-      await InvokeAsync(StateHasChanged);
+      await Table.ReDraw();
     }
   }
 
@@ -89,7 +89,7 @@ public class ButtonDataColumn : DataColumn
     if (Disables.Contains(data))
     {
       Disables.Remove(data);
-      await InvokeAsync(StateHasChanged);
+      await Table.ReDraw();
     }
   }
 

@@ -612,7 +612,7 @@ namespace Gallelin.Components.Forms
                 }
                 if (eventName.Equals("draw.dt"))
                 {
-                    if (Columns.Any(c => c is ActionMenuDataColumn))
+                    if (Columns.Any(c => c is TooltipDataColumn))
                     {
                         await JS.InvokeVoidAsync("ZalvatiaDatatableComponent.initColumnTooltips");
                     }
@@ -1001,7 +1001,7 @@ namespace Gallelin.Components.Forms
         }
         public Task SelectRowByIndex(int index)
         {
-            return JS.InvokeVoidAsync("ZalvatiaHtmlElementComponent.click", $"{Id} tbody tr:eq({index}) td");
+            return JS.InvokeVoidAsync("ZalvatiaHtmlElementComponent.click", $"#{Id} tbody tr:eq({index}) td");
         }
         public Task SelectRow(object dtid)
         {

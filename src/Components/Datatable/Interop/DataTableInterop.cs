@@ -40,13 +40,13 @@ namespace Gallelin.Components.Datatable.Interop
         public void Reload(ElementReference tableReference)
         {
             // With no dataset, the script is asked to refetch through its own ajax source. The
-            // overload below instead sends the rows to show.
+            // overload below instead sends the rows to show, untyped so each row is written whole.
             _runtime.InvokeVoid("PelreRelDatatableComponent.ajaxReloadDataTable", tableReference);
         }
 
         public void Reload(ElementReference tableReference, IDataset dataset)
         {
-            _runtime.InvokeVoid("PelreRelDatatableComponent.reloadDataTable", tableReference, JsonSerializer.Serialize(dataset, _serializerOptions));
+            _runtime.InvokeVoid("PelreRelDatatableComponent.reloadDataTable", tableReference, JsonSerializer.Serialize(dataset.GetData(), _serializerOptions));
         }
 
         public void AddRowClass(ElementReference tableReference, int rowIndex, string className)

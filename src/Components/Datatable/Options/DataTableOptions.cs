@@ -1,6 +1,7 @@
 /*
  * The DataTables options a table is started with, under DataTables' own names once camel-cased.
- * An option that takes values of several types is a union of them.
+ * An option that takes values of several types is a union of them. Data holds the rows as
+ * objects (a Dataset<T> of classes fits), so each row is written with its own properties.
  */
 using Gallelin.Components.Datatable.Abstracts;
 
@@ -9,7 +10,7 @@ namespace Gallelin.Components.Datatable.Options
     public class DataTableOptions
     {
         public DiscriminatedUnion<string, AjaxOptions>? Ajax { get; set; }
-        public IDataset? Data { get; set; }
+        public IEnumerable<object>? Data { get; set; }
         public List<ColumnOptions>? Columns { get; set; }
         public bool? Paging { get; set; }
         public bool? Ordering { get; set; }
