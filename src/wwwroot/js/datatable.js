@@ -21,6 +21,7 @@
         linkdatacolumn: 'OnLinkButtonColumn', currencydatacolumn: 'OnCurrencyLinkButtonColumn',
         buttondatacolumn: 'OnClickButtonColumn', actiondatacolumn: 'OnClickActionColumn', actionmenudatacolumn: 'OnClickActionMenuColumn'
     };
+    const checkbox = 'td:first-child input[type="checkbox"]';
     const classes = (nodes, cls, add) => $(nodes?.toArray ? nodes.toArray() : nodes).toggleClass(cls, add);
 
     window.ZalvatiaDatatableComponent = {
@@ -40,7 +41,7 @@
             $t.on(events, function (e) { send(e.type + '.dt', plain(arguments)); });
             $t.on('select.dt.zdt deselect.dt.zdt', (e, t, type, indexes) => {
                 const rows = type === 'cell' ? indexes.map(i => i.row) : indexes;
-                $(t.rows(rows).nodes()).find('td:first-child input[type="checkbox"]').prop('checked', e.type === 'select');
+                $(t.rows(rows).nodes()).find(checkbox).prop('checked', e.type === 'select');
                 send(e.type + '.dt', { type, indexes: rows, data: type === 'column' ? [] : t.rows(rows).data().toArray() });
             });
             $t.on('click.zdt', 'tbody td', function () {
@@ -55,8 +56,13 @@
         destroy: id => { const el = byId(id); api(el)?.destroy(); $(el).off('.zdt'); },
         ajaxReload: id => { dt(id).ajax.reload(null, false); },
         reload: (id, data) => { dt(id).clear().rows.add(data).draw(false); },
-        // Renders the rows again, so cells follow the component's state (e.g. button indicators).
-        redraw: id => { dt(id).rows().invalidate().draw(false); },
+        // Renders the rows again, so cells follow the component's state (e.g. button indicators);
+        // the checkboxes of selected rows stay checked.
+        redraw: id => {
+            const t = dt(id);
+            t.rows().invalidate().draw(false);
+            $(t.rows({ selected: true }).nodes()).find(checkbox).prop('checked', true);
+        },
         // The global value, then pairs of column index and value (-1: no such column).
         search: (id, value, ...pairs) => {
             const t = dt(id).search(value);
