@@ -200,6 +200,7 @@ namespace Gallelin.Components.Forms
             if (Tooltip != null)
             {
                 Attributes.Add("data-bs-toggle", ToggleKind.Tooltip.GetDescription());
+                Attributes.Add("title", Tooltip);
             }
 
             if (MaxLength != null)
