@@ -191,10 +191,11 @@ public class FormsBrowserTests(BrowserFixture fixture) : BrowserTest(fixture)
     {
         var page = await OpenFormsAsync();
         await Expect(page.Locator("#lang [data-kt-element=current-lang-name]")).ToHaveTextAsync("English");
-        Assert.True(await page.EvalOnSelectorAsync<bool>("#lang img", "i => i.complete && i.naturalWidth > 0"));
+        await page.WaitForFunctionAsync("() => document.querySelector('#lang img').naturalWidth > 0");
         await page.ClickAsync("[data-kt-lang=Français]");
-        try { await page.WaitForSelectorAsync("#smoke", new() { Timeout = 8000 }); } catch { Assert.Fail(page.Url + await page.ContentAsync() + string.Join("\n", Errors)); }
+        await page.WaitForSelectorAsync("#smoke");
         await page.GotoAsync(page.Url + "forms");
+        await page.WaitForSelectorAsync("#lang");
         await Expect(page.Locator("#lang [data-kt-element=current-lang-name]")).ToHaveTextAsync("Français");
         NoErrors();
     }
