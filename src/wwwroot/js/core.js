@@ -18,9 +18,8 @@
         getValue: id => byId(id)?.value ?? null,
         setValue: (id, value) => { const el = byId(id); if (el) el.value = value ?? ''; },
         checked: (id, value) => { const el = byId(id); if (el) el.checked = !!value; },
-        // Clicks the first match of a selector that starts with an element id, given without "#"
-        // (e.g. "<id> tbody tr:eq(0) td"); jQuery's syntax (":eq" and the like) works where it is loaded.
-        click: selector => (window.jQuery ? [...jQuery('#' + selector)] : [...document.querySelectorAll('#' + selector)])[0]?.click(),
+        // A selector in jQuery's syntax (":eq" and the like) is passed to jQuery where it is loaded.
+        click: selector => (window.jQuery ? [...jQuery(selector)] : [...document.querySelectorAll(selector)])[0]?.click(),
         cssBySelector: (selector, property, value) =>
             document.querySelectorAll(selector).forEach(el => el.style.setProperty(property, value)),
         setIndeterminateState: id => { const el = byId(id); if (el) el.indeterminate = true; },
