@@ -192,6 +192,7 @@ public class FormsBrowserTests(BrowserFixture fixture) : BrowserTest(fixture)
         var page = await OpenFormsAsync();
         await Expect(page.Locator("#lang [data-kt-element=current-lang-name]")).ToHaveTextAsync("English");
         await page.WaitForFunctionAsync("() => document.querySelector('#lang img').naturalWidth > 0");
+        await page.ClickAsync("#lang");
         await page.ClickAsync("[data-kt-lang=Français]");
         await page.WaitForSelectorAsync("#smoke");
         await page.GotoAsync(page.Url + "forms");
