@@ -44,8 +44,8 @@
                 left = p[0] === 'right' ? r.right : r.left - w;
                 top = p[1] === 'end' ? r.bottom - h : r.top;
             }
-            el.style.top = Math.max(0, top) + 'px';
-            el.style.left = Math.max(0, left) + 'px';
+            el.style.top = Math.max(0, Math.min(top, innerHeight - h)) + 'px';
+            el.style.left = Math.max(0, Math.min(left, innerWidth - w)) + 'px';
         };
         var shown = function () { return document.querySelectorAll('.menu-sub-dropdown.show'); };
 
