@@ -7,10 +7,10 @@ namespace Gallelin.Enums
         [Description("")]
         None,
 
-        [Description("seperator-dashed")]
+        [Description("separator-dashed")]
         Dashed,
 
-        [Description("seperator-dotted")]
+        [Description("separator-dotted")]
         Dotted
     }
 }

@@ -72,7 +72,7 @@ public class Div : KTComponent
 
         if (DataKTMenuDismiss is not null)
         {
-            Attributes.Add("data-kt-menu-dismiss", DataKTMenuDismiss);
+            Attributes.Add("data-kt-menu-dismiss", DataKTMenuDismiss.Value ? "true" : "false");
         }
 
         if (Tooltip is not null)

@@ -177,6 +177,9 @@ namespace Gallelin.Components.Containers.Tabs
                     forceLoad: false,
                     replace: false
                 );
+                // A navigation to a fragment of the same page raises no LocationChanged, so the
+                // flag would otherwise skip the next Back or Forward to this tab.
+                NavigationClicked = false;
             }
 
             if(OnClick.HasDelegate)
