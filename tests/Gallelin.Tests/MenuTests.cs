@@ -31,4 +31,11 @@ public class MenuTests : GallelinTest
         Assert.Equal("Rome", menu.Filters["city"]);
         Assert.Equal(1, cancelled);
     }
+
+    [Fact]
+    public void HiddenFilterMenuRendersHidden()
+    {
+        var cut = Render<FilterMenu>(p => p.Add(x => x.Visible, false));
+        Assert.Contains("d-none", cut.Find(".menu-sub-dropdown").ClassName);
+    }
 }

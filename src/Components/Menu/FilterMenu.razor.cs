@@ -71,6 +71,8 @@ public class FilterMenu : KTComponent, IAsyncDisposable, IDisposable
     
     protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
+        // Built at each render, so Visible (Display.None in Classes) takes effect.
+        Attributes["class"] = "menu menu-sub menu-sub-dropdown " + GetClasses();
         builder.OpenComponent<DynamicElement>(0);
         builder.AddComponentParameter(1, "Name", "div");
         builder.AddComponentParameter(2, "Parameters", Attributes);
@@ -184,8 +186,6 @@ public class FilterMenu : KTComponent, IAsyncDisposable, IDisposable
     {
         Attributes.Add("Id", Id);
 
-        Attributes["class"] = "menu menu-sub menu-sub-dropdown " + GetClasses();
-        
         await base.OnInitializedAsync();
     }
     
