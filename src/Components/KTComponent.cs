@@ -130,30 +130,6 @@ public class KTComponent : ComponentBase
 
     protected override async Task OnParametersSetAsync()
     {
-        ApplyVisible();
-
-        if (Dependencies.Length > 0)
-        {
-            _originalStyle ??= Style ?? "";
-            // The listed ids are sent as CSS selectors, and the returned height is rounded to an
-            // int.
-            var height = Convert.ToInt32(await ExecuteJS<double>("ZalvatiaHtmlElementComponent.getOuterHeight", Dependencies.Select(d => $"#{d}").ToArray()));
-            // Zero height restores the original Style. A positive height appends a height that
-            // fills the rest of the viewport.
-            if (height<=0)
-                Style = _originalStyle ?? "";
-            else
-                Style = $"{_originalStyle} height: calc(100vh - {height + DependenciesExtraOffset}px);";
-        }
-
-        await base.OnParametersSetAsync();
-    }
-
-    /// <summary>
-    /// Adds or removes Display.None from Classes, following Show and Hide over Visible.
-    /// </summary>
-    private void ApplyVisible()
-    {
         var visible = Visible;
         if (_internalVisible != null)
         {
@@ -172,6 +148,22 @@ public class KTComponent : ComponentBase
             // of Display.None is dropped as well.
             Classes = Classes.Where(x => !x.GetDescription().Equals(Display.None.GetDescription())).ToArray();
         }
+
+        if (Dependencies.Length > 0)
+        {
+            _originalStyle ??= Style ?? "";
+            // The listed ids are sent as CSS selectors, and the returned height is rounded to an
+            // int.
+            var height = Convert.ToInt32(await ExecuteJS<double>("ZalvatiaHtmlElementComponent.getOuterHeight", Dependencies.Select(d => $"#{d}").ToArray()));
+            // Zero height restores the original Style. A positive height appends a height that
+            // fills the rest of the viewport.
+            if (height<=0)
+                Style = _originalStyle ?? "";
+            else
+                Style = $"{_originalStyle} height: calc(100vh - {height + DependenciesExtraOffset}px);";
+        }
+
+        await base.OnParametersSetAsync();
     }
 
     public virtual async Task Show()
