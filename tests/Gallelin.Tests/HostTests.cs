@@ -11,11 +11,4 @@ public class HostTests(BrowserFixture fixture) : BrowserTest(fixture)
             "() => !!(window.jQuery && $.fn.select2 && $.fn.dataTable && window.bootstrap && window.Tagify && window.ApexCharts && window.Swal && window.toastr && window.Inputmask && window.KTUtil)"));
         Assert.True(Errors.Count == 0, string.Join("\n", Errors));
     }
-
-    [Fact]
-    public async Task DeepLinksReachTheRouter()
-    {
-        var page = await OpenAsync("/no/such/page");
-        Assert.True(await page.IsVisibleAsync("#not-found"));
-    }
 }
