@@ -1,10 +1,10 @@
 /*
  * Startup extensions that add the dashboard's interface services to the container and load the
  * theme and icon settings. AddGallelin registers the JS bridge, toast, alert and utility services,
- * the shared theme and state objects, the session timer, and every BaseStateService subclass found in this library
- * and in the assembly that calls it. Both methods then read embedded JSON resources into the
- * static KTThemeSettings and KTIconsSettings. AddGallelinServer registers only the theme and
- * bootstrap objects plus the same settings.
+ * the shared theme and state objects, the session timer, and every BaseStateService subclass
+ * found in this library and in the assembly that calls it. Both methods then read embedded JSON
+ * resources into the static KTThemeSettings and KTIconsSettings. AddGallelinServer registers only
+ * the theme and bootstrap objects plus the same settings.
  */
 using Common.Libs.Extensions;
 using Gallelin.Norrotor;

@@ -36,8 +36,7 @@ namespace Gallelin.Norrotor.Libs
         public string GetSvgIcon(string path, string cssClass)
         {
             var suffix = "." + path.Replace('/', '.');
-            // The embedded names keep the folder separators of the build machine ('/' or '\').
-            var resource = _assembly.GetManifestResourceNames().FirstOrDefault(n => n.StartsWith("Gallelin.icons.") && n.Replace('/', '.').Replace('\\', '.').EndsWith(suffix));
+            var resource = _assembly.GetManifestResourceNames().FirstOrDefault(n => n.StartsWith("Gallelin.wwwroot.assets.media.icons.") && n.EndsWith(suffix));
             if (resource is null)
                 return string.Empty;
             using var reader = new StreamReader(_assembly.GetManifestResourceStream(resource)!);
