@@ -4,7 +4,8 @@
  * Visibility is handled by adding or removing the Display.None class in OnParametersSetAsync,
  * where an internal flag set by Show or Hide overrides the Visible parameter; Show and Hide run
  * that method again. When Dependencies is
- * set, the same method also rebuilds Style from the measured heights of the listed elements.
+ * set, the same method also rebuilds Style from the measured heights of the listed elements; it
+ * runs again after the first render, when the listed elements are in the page.
  */
 using Gallelin.Enums;
 using Gallelin.Extensions;
@@ -164,6 +165,19 @@ public class KTComponent : ComponentBase
         }
 
         await base.OnParametersSetAsync();
+    }
+
+    protected override async Task OnAfterRenderAsync(bool firstRender)
+    {
+        // Dependencies that come in the same first render are not in the page while the parameter
+        // step first runs, so it runs again once they are.
+        if (firstRender && Dependencies.Length > 0)
+        {
+            await OnParametersSetAsync();
+            StateHasChanged();
+        }
+
+        await base.OnAfterRenderAsync(firstRender);
     }
 
     public virtual async Task Show()

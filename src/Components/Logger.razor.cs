@@ -44,6 +44,9 @@ public class Logger : KTComponent
     {
         builder.OpenComponent<Card>(0);
         builder.AddComponentParameter(1, "Classes", new Enum[] { Padding.Top4, Margin.Bottom6, Margin.BottomXl9 });
+        // The parameter step has put Display.None in Classes when Visible, Show or Hide hide the
+        // Logger.
+        builder.AddComponentParameter(38, "Visible", !Classes.Contains(Display.None));
         builder.AddAttribute(2, "ChildContent", new RenderFragment(BuildCardContent));
         builder.CloseComponent();
     }

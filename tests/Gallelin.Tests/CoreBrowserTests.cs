@@ -22,8 +22,9 @@ public class CoreBrowserTests(BrowserFixture fixture) : BrowserTest(fixture)
         Assert.True(await page.EvaluateAsync<bool>("() => EpsBlockUIComponent.isBlocked('core-box')"));
         await page.ClickAsync("#unblock");
         await page.WaitForSelectorAsync("#core-box > .blockui-overlay", new() { State = WaitForSelectorState.Detached });
-        await page.ClickAsync("#refresh");
+        // Measured after the first render, which brings the dependency in with them.
         await page.WaitForFunctionAsync("() => document.getElementById('core-box').getAttribute('style').trim() === 'height: calc(100vh - 120px);'");
+        await page.WaitForFunctionAsync("() => document.getElementById('core-div').getAttribute('style') === 'color: red; height: calc(100vh - 100px);'");
         Assert.True(Errors.Count == 0, string.Join("\n", Errors));
     }
 

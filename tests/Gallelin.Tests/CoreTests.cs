@@ -1,4 +1,7 @@
 using System.Collections.Concurrent;
+using Gallelin.Components;
+using Gallelin.Components.Containers;
+using Gallelin.Components.Forms.Table;
 using Gallelin.Components.Typography;
 using Gallelin.Norrotor;
 using Gallelin.Norrotor.Libs;
@@ -51,12 +54,36 @@ public class CoreTests : GallelinTest
     [Fact]
     public async Task VisibleIsOverriddenByShowAndHide()
     {
-        var cut = Render<H1>(p => p.Add(x => x.Visible, false).AddChildContent("Title"));
-        Assert.Contains("d-none", cut.Find("h1").ClassName);
+        await HidesAndShows(Render<H1>(p => p.Add(x => x.Visible, false).AddChildContent("Title")), "h1");
+        // Components that build their attributes in code, and the Logger's card.
+        await HidesAndShows(Render<Img>(p => p.Add(x => x.Visible, false)), "img");
+        await HidesAndShows(Render<VerticalScroller>(p => p.Add(x => x.Visible, false)), "div");
+        await HidesAndShows(Render<Logger>(p => p.Add(x => x.Visible, false)), ".card");
+        await HidesAndShows(Render<Table>(p => p.Add(x => x.Visible, false)), "table");
+        await HidesAndShows(Render<THead>(p => p.Add(x => x.Visible, false)), "thead");
+        await HidesAndShows(Render<TBody>(p => p.Add(x => x.Visible, false)), "tbody");
+        await HidesAndShows(Render<Tr>(p => p.Add(x => x.Visible, false)), "tr");
+        await HidesAndShows(Render<Th>(p => p.Add(x => x.Visible, false)), "th");
+        await HidesAndShows(Render<Td>(p => p.Add(x => x.Visible, false)), "td");
+    }
+
+    [Fact]
+    public void DependenciesAreMeasuredAgainOnceTheFirstRenderBringsThemIn()
+    {
+        // The measurement before the first render finds no dependency in the page.
+        var calls = 0;
+        JSInterop.Setup<double>("ZalvatiaHtmlElementComponent.getOuterHeight", _ => ++calls > 1).SetResult(100);
+        var cut = Render<Div>(p => p.Add(x => x.Style, "color: red;").Add(x => x.Dependencies, ["top"]).Add(x => x.DependenciesExtraOffset, 10));
+        cut.WaitForAssertion(() => Assert.Equal("color: red; height: calc(100vh - 110px);", cut.Find("div").GetAttribute("style")));
+    }
+
+    static async Task HidesAndShows<T>(IRenderedComponent<T> cut, string selector) where T : KTComponent
+    {
+        Assert.Contains("d-none", cut.Find(selector).ClassName);
         await cut.InvokeAsync(cut.Instance.Show);
-        Assert.DoesNotContain("d-none", cut.Find("h1").ClassName ?? "");
+        Assert.DoesNotContain("d-none", cut.Find(selector).ClassName ?? "");
         await cut.InvokeAsync(cut.Instance.Hide);
-        Assert.Contains("d-none", cut.Find("h1").ClassName);
+        Assert.Contains("d-none", cut.Find(selector).ClassName);
     }
 
     [Fact]

@@ -56,10 +56,6 @@ public class Div : KTComponent
     {
 
         Attributes.Add("Id", Id);
-        if (Style is not null)
-        {
-            Attributes.Add("style", Style!);
-        }
         if (Tag is not null)
         {
             Attributes.Add(Tag, "");
@@ -112,6 +108,10 @@ public class Div : KTComponent
     {
         await base.OnParametersSetAsync();
         Attributes["class"] = (GetClasses() ?? "").ToString();
+        if (Style is not null)
+        {
+            Attributes["style"] = Style!;
+        }
     }
 
     async Task HandleClick()

@@ -65,7 +65,6 @@ public class Img : KTComponent
         }
 
         Attributes.Add("href", $"javascript:void(0)");
-        Attributes.Add("class", GetClasses() + " ");
 
         Attributes.Add("onclick", () =>
         {
@@ -115,5 +114,11 @@ public class Img : KTComponent
         }
 
         base.OnInitialized();
+    }
+
+    protected override async Task OnParametersSetAsync()
+    {
+        await base.OnParametersSetAsync();
+        Attributes["class"] = GetClasses() + " ";
     }
 }

@@ -50,7 +50,6 @@ public class VerticalScroller : KTComponent
     protected override void OnInitialized()
     {
         Attributes.Add("id", Id);
-        Attributes.Add("class", $"{(HoverScroll ? "hover-scroll-y" : "scroll-y")} {Height.GetDescription()} {GetClasses()}");
         Attributes.Add("data-kt-scroll", "true");
         Attributes.Add("data-kt-scroll-activate", "{default: false, lg: true}");
         Attributes.Add("data-kt-scroll-max-height", "auto");
@@ -76,6 +75,12 @@ public class VerticalScroller : KTComponent
         }
 
         base.OnInitialized();
+    }
+
+    protected override async Task OnParametersSetAsync()
+    {
+        await base.OnParametersSetAsync();
+        Attributes["class"] = $"{(HoverScroll ? "hover-scroll-y" : "scroll-y")} {Height.GetDescription()} {GetClasses()}";
     }
 
     public async Task ScrollToTop()

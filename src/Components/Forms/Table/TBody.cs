@@ -1,6 +1,7 @@
 /*
- * Renders a tbody element wrapping the caller's rows. The class and style from the base component
- * are put into an attribute dictionary once in OnInitialized. BuildRenderTree then passes that
+ * Renders a tbody element wrapping the caller's rows. The style from the base component is put
+ * into an attribute dictionary once in OnInitialized, the class at every parameter step.
+ * BuildRenderTree then passes that
  * dictionary to a DynamicElement, with the child content placed inside.
  */
 using Gallelin.Extensions;
@@ -27,15 +28,18 @@ namespace Gallelin.Components.Forms.Table
 
         protected override void OnInitialized()
         {
-            // Set once and never refreshed on later parameter updates; a null class list is stored
-            // as an empty string rather than omitted.
-            Attributes.Add("class", GetClasses() ?? "");
-
             if (Style is not null)
             {
                 Attributes.Add("style", Style!);
             }
             base.OnInitialized();
+        }
+
+        protected override async Task OnParametersSetAsync()
+        {
+            await base.OnParametersSetAsync();
+            // A null class list is stored as an empty string rather than omitted.
+            Attributes["class"] = GetClasses() ?? "";
         }
 
         [Inject]

@@ -1,6 +1,7 @@
 /*
  * Renders a thead element wrapping the caller's header rows. OnInitialized fills an attribute
- * dictionary once with the base component's class and any style. BuildRenderTree passes that
+ * dictionary once with any style, the parameter step with the base component's class each time.
+ * BuildRenderTree passes that
  * dictionary to a DynamicElement named "thead" with the child content inside.
  */
 using Gallelin.Extensions;
@@ -27,15 +28,18 @@ namespace Gallelin.Components.Forms.Table
 
         protected override void OnInitialized()
         {
-            // Computed once at initialization and not updated afterwards; when GetClasses returns
-            // null an empty class is written.
-            Attributes.Add("class", GetClasses() ?? "");
-
             if (Style is not null)
             {
                 Attributes.Add("style", Style!);
             }
             base.OnInitialized();
+        }
+
+        protected override async Task OnParametersSetAsync()
+        {
+            await base.OnParametersSetAsync();
+            // A null class list is stored as an empty string rather than omitted.
+            Attributes["class"] = GetClasses() ?? "";
         }
 
         [Inject]

@@ -1,6 +1,7 @@
 /*
  * Renders a table element with the caller's child content inside, taking its class and inline
- * style from the base component. OnInitialized stores these in an attribute dictionary once, and
+ * style from the base component. OnInitialized stores the style in an attribute dictionary once,
+ * the parameter step the class each time, and
  * BuildRenderTree hands the dictionary to a DynamicElement named "table".
  */
 using Gallelin.Extensions;
@@ -27,16 +28,20 @@ namespace Gallelin.Components.Forms.Table
 
         protected override void OnInitialized()
         {
-            // Computed only at initialization, so later changes to the classes are not reflected;
-            // a null result becomes an empty string.
-            Attributes.Add("class", GetClasses() ?? "");
-
             if (Style is not null)
             {
                 Attributes.Add("style", Style!);
             }
             base.OnInitialized();
         }
+
+        protected override async Task OnParametersSetAsync()
+        {
+            await base.OnParametersSetAsync();
+            // A null class list is stored as an empty string rather than omitted.
+            Attributes["class"] = GetClasses() ?? "";
+        }
+
         [Inject]
         private IKTTheme KTTheme { get; set; } = default!;
     }

@@ -1,6 +1,7 @@
 /*
- * Renders a td cell around the caller's content. OnInitialized copies the base component's class,
- * and its style when one is given, into an attribute dictionary a single time. BuildRenderTree
+ * Renders a td cell around the caller's content. OnInitialized copies the base component's style,
+ * when one is given, into an attribute dictionary a single time; the parameter step copies its
+ * class each time. BuildRenderTree
  * forwards that dictionary to a DynamicElement named "td".
  */
 using Gallelin.Extensions;
@@ -27,15 +28,18 @@ namespace Gallelin.Components.Forms.Table
 
         protected override void OnInitialized()
         {
-            // Evaluated once at initialization, so class changes on later renders are not picked
-            // up; null becomes an empty string.
-            Attributes.Add("class", GetClasses() ?? "");
-
             if (Style is not null)
             {
                 Attributes.Add("style", Style!);
             }
             base.OnInitialized();
+        }
+
+        protected override async Task OnParametersSetAsync()
+        {
+            await base.OnParametersSetAsync();
+            // A null class list is stored as an empty string rather than omitted.
+            Attributes["class"] = GetClasses() ?? "";
         }
 
         [Inject]

@@ -1,6 +1,7 @@
 /*
- * Renders a th header cell around the caller's content. The base component's class and optional
- * style go into an attribute dictionary during OnInitialized. BuildRenderTree forwards that
+ * Renders a th header cell around the caller's content. The base component's optional style goes
+ * into an attribute dictionary during OnInitialized, its class at every parameter step.
+ * BuildRenderTree forwards that
  * dictionary to a DynamicElement named "th", placing the child content inside it.
  */
 using Gallelin.Extensions;
@@ -27,15 +28,18 @@ namespace Gallelin.Components.Forms.Table
 
         protected override void OnInitialized()
         {
-            // Fixed after initialization, so later class changes are ignored; a null class list
-            // becomes an empty string.
-            Attributes.Add("class", GetClasses() ?? "");
-
             if (Style is not null)
             {
                 Attributes.Add("style", Style!);
             }
             base.OnInitialized();
+        }
+
+        protected override async Task OnParametersSetAsync()
+        {
+            await base.OnParametersSetAsync();
+            // A null class list is stored as an empty string rather than omitted.
+            Attributes["class"] = GetClasses() ?? "";
         }
 
         [Inject]

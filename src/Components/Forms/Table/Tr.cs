@@ -1,6 +1,7 @@
 /*
- * Renders a tr row around the caller's cells. The base component's class, and its style when set,
- * are placed into an attribute dictionary once in OnInitialized. BuildRenderTree forwards that
+ * Renders a tr row around the caller's cells. The base component's style, when set, is placed into
+ * an attribute dictionary once in OnInitialized, its class at every parameter step.
+ * BuildRenderTree forwards that
  * dictionary to a DynamicElement named "tr".
  */
 using Gallelin.Extensions;
@@ -27,16 +28,20 @@ namespace Gallelin.Components.Forms.Table
 
         protected override void OnInitialized()
         {
-            // Only evaluated at initialization, so the row keeps its first class value; a null
-            // result is stored as an empty string.
-            Attributes.Add("class", GetClasses() ?? "");
-
             if (Style is not null)
             {
                 Attributes.Add("style", Style!);
             }
             base.OnInitialized();
         }
+
+        protected override async Task OnParametersSetAsync()
+        {
+            await base.OnParametersSetAsync();
+            // A null class list is stored as an empty string rather than omitted.
+            Attributes["class"] = GetClasses() ?? "";
+        }
+
         [Inject]
         private IKTTheme KTTheme { get; set; } = default!;
     }
