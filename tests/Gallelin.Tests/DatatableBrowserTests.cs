@@ -52,7 +52,7 @@ public class DatatableBrowserTests(BrowserFixture fixture) : BrowserTest(fixture
         await page.ClickAsync("#api");
         var log = await LogAsync(page, "reloaded");
         Assert.Contains("""search {"Value":"","Regex":false} order 2 count 4 columns id=,name=,city=Patras,amount=""", log);
-        Assert.Contains("row 1 Customer 01", log);
+        Assert.Contains("select 1", log);
         Assert.Contains("select 4", log);
         Assert.Contains("reloaded 5", log);
         Assert.Contains("head-x", await page.GetAttributeAsync("#dt_wrapper .dataTables_scrollHead thead", "class"));

@@ -1001,7 +1001,7 @@ namespace Gallelin.Components.Forms
         }
         public Task SelectRowByIndex(int index)
         {
-            return JS.InvokeVoidAsync("ZalvatiaHtmlElementComponent.click", $"#{Id} tbody tr:eq({index}) td");
+            return JS.InvokeVoidAsync("ZalvatiaHtmlElementComponent.click", $"#{Id} tbody tr:eq({index}) td" + (SelectStyle != null && ShowCheckbox ? ":first-child input[type=\"checkbox\"]" : ""));
         }
         public Task SelectRow(object dtid)
         {
