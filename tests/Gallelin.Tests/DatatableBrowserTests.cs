@@ -16,6 +16,9 @@ public class DatatableBrowserTests(BrowserFixture fixture) : BrowserTest(fixture
     public async Task DataTablePagesOrdersGroupsAndRendersColumns()
     {
         var page = await OpenAsync("/datatable");
+        // In Greek (decimal ","), the plain number column still orders by value.
+        await page.EvaluateAsync("() => localStorage.setItem('applicationCulture', 'el-GR')");
+        await page.ReloadAsync();
         await page.WaitForSelectorAsync("#dt tbody tr.dtrg-group");
         Assert.Equal(5, await page.Locator("#dt tbody tr:not(.dtrg-group)").CountAsync());
         Assert.Equal("Athens", await TextAsync(page, "#dt tbody tr.dtrg-group"));
@@ -24,7 +27,10 @@ public class DatatableBrowserTests(BrowserFixture fixture) : BrowserTest(fixture
         await page.ClickAsync("#dt_wrapper .dataTables_scrollHead th:nth-child(2)");
         await page.WaitForFunctionAsync("() => document.querySelector('#dt tbody tr:not(.dtrg-group) td:nth-child(2)').textContent === 'Customer 01'");
         await page.ClickAsync("#dt_paginate .next");
-        Assert.StartsWith("Showing 6 to 10 of 12", await TextAsync(page, "#dt_info"));
+        Assert.StartsWith("Εμφανίζονται 6 έως 10 από 12", await TextAsync(page, "#dt_info"));
+        await page.ClickAsync("#dt_wrapper .dataTables_scrollHead th:nth-child(5)");
+        await page.ClickAsync("#dt_wrapper .dataTables_scrollHead th:nth-child(5)");
+        await page.WaitForFunctionAsync("() => document.querySelector('#dt tbody tr:not(.dtrg-group) td:nth-child(5)').textContent === '447.06'");
         Assert.Empty(Errors);
     }
 
@@ -51,7 +57,7 @@ public class DatatableBrowserTests(BrowserFixture fixture) : BrowserTest(fixture
         await page.WaitForSelectorAsync("#dt tbody tr.dtrg-group");
         await page.ClickAsync("#api");
         var log = await LogAsync(page, "reloaded");
-        Assert.Contains("""search {"Value":"","Regex":false} order 2 count 4 columns id=,name=,city=Patras,amount=""", log);
+        Assert.Contains("""search {"Value":"","Regex":false} order 2 count 4 columns id=,name=,city=Patras,amount=,amount=""", log);
         Assert.Contains("select 1", log);
         Assert.Contains("select 4", log);
         Assert.Contains("reloaded 5", log);

@@ -566,7 +566,7 @@ namespace Gallelin.Components.Forms
                     return $"<span class=\"badge {badgecolortext?.GetDescription()} {column.BadgeScheme?.GetDescription()} {column.BadgeSize?.GetDescription()}\">{WebUtility.HtmlEncode(sdatatext)}</span>";
                 }
             }
-            return sdata;
+            return data.ValueKind == JsonValueKind.Number ? data : sdata;
         }
         [JSInvokable("OnGetRowId")]
         public string? OnGetRowId(JsonElement row)
