@@ -566,7 +566,7 @@ namespace Gallelin.Components.Forms
                     return $"<span class=\"badge {badgecolortext?.GetDescription()} {column.BadgeScheme?.GetDescription()} {column.BadgeSize?.GetDescription()}\">{WebUtility.HtmlEncode(sdatatext)}</span>";
                 }
             }
-            return sdata;
+            return data.ValueKind == JsonValueKind.Number ? data : sdata;
         }
         [JSInvokable("OnGetRowId")]
         public string? OnGetRowId(JsonElement row)
@@ -1001,7 +1001,7 @@ namespace Gallelin.Components.Forms
         }
         public Task SelectRowByIndex(int index)
         {
-            return JS.InvokeVoidAsync("ZalvatiaHtmlElementComponent.click", $"#{Id} tbody tr:eq({index}) td");
+            return JS.InvokeVoidAsync("ZalvatiaHtmlElementComponent.click", $"#{Id} tbody tr:eq({index}) td" + (SelectStyle != null && ShowCheckbox ? ":first-child input[type=\"checkbox\"]" : ""));
         }
         public Task SelectRow(object dtid)
         {
