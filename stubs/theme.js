@@ -98,6 +98,11 @@
         });
     });
 
+    // Scrolltop: a click on [data-kt-scrolltop] scrolls the page to the top.
+    document.addEventListener('click', function (e) {
+        if (e.target.closest('[data-kt-scrolltop]')) w.scrollTo({ top: 0, behavior: 'smooth' });
+    });
+
     // Re-init hook the library calls after rendering: (re)initializes menus when KTMenu can.
     w.KTComponents = w.KTComponents || {
         init: function () {

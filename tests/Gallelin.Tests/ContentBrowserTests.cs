@@ -75,10 +75,12 @@ public class ContentBrowserTests(BrowserFixture f) : BrowserTest(f)
     }
 
     [Fact]
-    public async Task AnchorNavigationScrollsToTheFragment()
+    public async Task AnchorNavigationScrollsToTheFragmentAndScrolltopBackToTheTop()
     {
         var page = await OpenAsync("/content#anchor-target");
         await Until(page, "() => { const top = document.getElementById('anchor-target').getBoundingClientRect().top; return scrollY > 1000 && top >= 0 && top < innerHeight; }");
+        await page.ClickAsync("#kt_scrolltop");
+        await Until(page, "() => scrollY === 0");
         Assert.True(Errors.Count == 0, string.Join("\n", Errors));
     }
 
