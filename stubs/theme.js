@@ -70,8 +70,9 @@
         };
 
         document.addEventListener('click', function (e) {
-            // Select2's dropdown (its search field), which it attaches to the body, counts as inside.
-            if (e.target.closest('.select2-container')) return;
+            // Select2's dropdown (its search field), which it attaches to the body, counts as inside,
+            // and so does what a handler took out of the page (a chosen item Select2 removed by its x).
+            if (e.target.closest('.select2-container') || !e.target.isConnected) return;
             var trigger = e.target.closest('[data-kt-menu-trigger]');
             var el = trigger && dropdownOf(trigger);
             if (el && !el.contains(e.target)) {

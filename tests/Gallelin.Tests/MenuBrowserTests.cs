@@ -49,6 +49,18 @@ public class MenuBrowserTests(BrowserFixture f) : BrowserTest(f)
         await page.ClickAsync("#fm-trigger");
         await page.ClickAsync("#fm button[type=reset]");
         await Log(page, "reset []");
+
+        // Removing a chosen item of a multiple Select2 by its x keeps the filter open.
+        await page.ClickAsync("#fm-trigger");
+        foreach (var fruit in new[] { "apple", "pear" })
+        {
+            await page.ClickAsync("#fm .select2");
+            await page.ClickAsync($".select2-results__option:text-is('{fruit}')");
+        }
+        await page.ClickAsync("#fm .select2-selection__choice__remove >> nth=0");
+        await Assertions.Expect(page.Locator("#fm")).ToBeVisibleAsync();
+        await page.ClickAsync("#fm button[type=submit]");
+        await Log(page, "apply [fruit=pear]");
         Assert.True(Errors.Count == 0, string.Join("\n", Errors));
     }
 
