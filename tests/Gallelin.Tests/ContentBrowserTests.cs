@@ -31,13 +31,13 @@ public class ContentBrowserTests(BrowserFixture f) : BrowserTest(f)
     }
 
     [Fact]
-    public async Task AccordionOpensOneItemAndClosesTheOthers()
+    public async Task AccordionOpensOneItemAndClosesTheOthersButAHeaderlessOne()
     {
         var page = await OpenAsync("/content");
         await page.ClickAsync("#accordion .accordion-header >> nth=0");
         await Until(page, "() => !document.querySelector('#item1').classList.contains('show') && !document.querySelector('#item1').classList.contains('collapsing')");
         await page.ClickAsync("#accordion .accordion-header >> nth=0");
-        await Until(page, "() => document.querySelector('#item1.show') && !document.querySelector('#item2').classList.contains('show')");
+        await Until(page, "() => document.querySelector('#item1.show') && !document.querySelector('#item2').classList.contains('show') && !document.querySelector('#accordion .collapsing') && document.querySelector('#item3').offsetHeight > 0");
         Assert.True(Errors.Count == 0, string.Join("\n", Errors));
     }
 

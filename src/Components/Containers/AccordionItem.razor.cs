@@ -1,7 +1,8 @@
 /*
  * Renders one collapsible section whose header toggles the body by Id. The body names the cascaded
  * ParentId as data-bs-parent, so opening it collapses the other open sections of the same
- * accordion.
+ * accordion. A body without a header is no collapse, which Bootstrap would close under that parent
+ * too, so it stays open.
  */
 using Gallelin.Components;
 using Gallelin.Enums;
