@@ -31,13 +31,13 @@ public class ContentBrowserTests(BrowserFixture f) : BrowserTest(f)
     }
 
     [Fact]
-    public async Task AccordionOpensOneItemAndClosesTheOthers()
+    public async Task AccordionOpensOneItemAndClosesTheOthersButAHeaderlessOne()
     {
         var page = await OpenAsync("/content");
         await page.ClickAsync("#accordion .accordion-header >> nth=0");
         await Until(page, "() => !document.querySelector('#item1').classList.contains('show') && !document.querySelector('#item1').classList.contains('collapsing')");
         await page.ClickAsync("#accordion .accordion-header >> nth=0");
-        await Until(page, "() => document.querySelector('#item1.show') && !document.querySelector('#item2').classList.contains('show')");
+        await Until(page, "() => document.querySelector('#item1.show') && !document.querySelector('#item2').classList.contains('show') && !document.querySelector('#accordion .collapsing') && document.querySelector('#item3').offsetHeight > 0");
         Assert.True(Errors.Count == 0, string.Join("\n", Errors));
     }
 
@@ -75,10 +75,12 @@ public class ContentBrowserTests(BrowserFixture f) : BrowserTest(f)
     }
 
     [Fact]
-    public async Task AnchorNavigationScrollsToTheFragment()
+    public async Task AnchorNavigationScrollsToTheFragmentAndScrolltopBackToTheTop()
     {
         var page = await OpenAsync("/content#anchor-target");
         await Until(page, "() => { const top = document.getElementById('anchor-target').getBoundingClientRect().top; return scrollY > 1000 && top >= 0 && top < innerHeight; }");
+        await page.ClickAsync("#kt_scrolltop");
+        await Until(page, "() => scrollY === 0");
         Assert.True(Errors.Count == 0, string.Join("\n", Errors));
     }
 
