@@ -105,11 +105,18 @@ public class FormsBrowserTests(BrowserFixture fixture) : BrowserTest(fixture)
     public async Task InputTagAddsGetsAndClearsTags()
     {
         var page = await OpenFormsAsync();
+        await Expect(page.Locator("tags tag")).ToHaveTextAsync(["gray"]);
         await page.ClickAsync("#tags-add");
-        await Logged(page, "tags red,green");
-        await page.Locator("tags .tagify__input").PressSequentiallyAsync("red,blue,pink,");
+        await Logged(page, "tags gray,red,green");
+        await Expect(page.Locator("#tag-values")).ToHaveTextAsync("gray,red,green");
+        await page.ClickAsync("tags tag[value=red] x");
+        await Logged(page, "removed red");
+        // Refused: off the pattern, a duplicate, past MaxTags.
+        await page.Locator("tags .tagify__input").PressSequentiallyAsync("Bad1,gray,go,blue,");
+        await Logged(page, "added go");
         await page.ClickAsync("#tags-get");
-        await Logged(page, "got red,green,blue");
+        await Logged(page, "got gray,green,go");
+        Assert.DoesNotContain("added Bad1", await page.InnerTextAsync("#log"));
         await page.ClickAsync("#tags-clear");
         await Expect(page.Locator("tags tag")).ToHaveCountAsync(0);
         await Expect(page.Locator("#log")).ToHaveTextAsync(new System.Text.RegularExpressions.Regex("tags $"));

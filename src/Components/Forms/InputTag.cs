@@ -69,6 +69,7 @@ namespace Gallelin.Components.Forms
 
             Attributes.Add("Id", Id);
             Attributes.Add("class", "form-control " + $"{ControlSize.GetDescription()}" + " " + GetClasses());
+            Attributes.Add("value", JsonSerializer.Serialize(Value ?? [])); // Tagify loads its first tags from it
             Attributes.Add("onchange", async (ChangeEventArgs e) =>
             {
                 Value = string.IsNullOrEmpty((string?)e.Value)
@@ -92,6 +93,8 @@ namespace Gallelin.Components.Forms
             {
                 await ExecuteVoidJS("ZalvatiaTagifyComponent.init", Id, CreateSettings());
                 await ExecuteVoidJS("ZalvatiaTagifyComponent.onChange", Id, _dotNetRef, "change_ZalvatiaTagifyComponent");
+                await ExecuteVoidJS("ZalvatiaTagifyComponent.onAdd", Id, _dotNetRef, "add_ZalvatiaTagifyComponent");
+                await ExecuteVoidJS("ZalvatiaTagifyComponent.onRemove", Id, _dotNetRef, "remove_ZalvatiaTagifyComponent");
             }
         }
 
@@ -135,6 +138,12 @@ namespace Gallelin.Components.Forms
 
             OnChange.InvokeAsync(data?.Select(x => x.Value).ToArray());
         }
+
+        [JSInvokable("add_ZalvatiaTagifyComponent")]
+        public Task OnAddInvoke(string value) => OnAdd.InvokeAsync(value);
+
+        [JSInvokable("remove_ZalvatiaTagifyComponent")]
+        public Task OnRemoveInvoke(string value) => OnRemove.InvokeAsync(value);
 
         private object CreateSettings()
         {

@@ -51,16 +51,22 @@
         }
     };
 
-    // One Tagify per input id. The C# settings name Tagify's own, but for allowDuplicates.
+    // One Tagify per input id. The C# settings name Tagify's own, but for allowDuplicates; the
+    // pattern comes as a string and Tagify applies only a RegExp.
     const tagifies = new Map();
     window.ZalvatiaTagifyComponent = {
         init: (id, { allowDuplicates, ...settings }) => {
             settings.duplicates = allowDuplicates;
             Object.keys(settings).forEach(k => settings[k] == null && delete settings[k]);
+            if (settings.pattern) settings.pattern = new RegExp(settings.pattern);
             tagifies.set(id, new Tagify(byId(id), settings));
         },
         // Sends the input's value: a JSON array of {value} objects, or "" when no tag is left.
         onChange: (id, ref, callback) => tagifies.get(id).on('change', e => ref.invokeMethodAsync(callback, e.detail.value)),
+        // Sends the value of a tag kept or removed. Tagify raises add for refused tags too (flagged
+        // invalid), and one remove without data when all tags are removed: those send nothing.
+        onAdd: (id, ref, callback) => tagifies.get(id).on('add', e => e.detail.data.__isValid === true && ref.invokeMethodAsync(callback, e.detail.data.value)),
+        onRemove: (id, ref, callback) => tagifies.get(id).on('remove', e => e.detail.data && ref.invokeMethodAsync(callback, e.detail.data.value)),
         addTags: (id, tags, clearInput, skipInvalid) => { tagifies.get(id).addTags(tags, clearInput, skipInvalid); },
         removeAllTags: id => { tagifies.get(id).removeAllTags(); },
         getAllTags: id => tagifies.get(id).value.map(t => t.value),
