@@ -42,6 +42,10 @@ public class FormsBrowserTests(BrowserFixture fixture) : BrowserTest(fixture)
         await page.ClickAsync("#chk-set");
         await Expect(page.Locator("#agree")).ToHaveTextAsync("True");
         await Expect(page.Locator("#chk")).ToBeCheckedAsync();
+        await Expect(page.Locator("#chk-on")).Not.ToBeCheckedAsync();
+        await page.ClickAsync("#chk-on");
+        await page.ClickAsync("#chk-set");
+        await Expect(page.Locator("#chk-on")).Not.ToBeCheckedAsync();
         await page.ClickAsync("#chk-ind");
         Assert.True(await page.EvalOnSelectorAsync<bool>("#chk", "e => e.indeterminate"));
         NoErrors();

@@ -69,6 +69,7 @@ public class Checkbox : KTComponent
         Attributes.Add("onchange", async (ChangeEventArgs e) =>
         {
             Checked = (bool)e.Value!;
+            Attributes["checked"] = Checked; // false renders no attribute
             if (CheckedChanged.HasDelegate)
             {
                 await CheckedChanged.InvokeAsync(Checked);
@@ -120,6 +121,8 @@ public class Checkbox : KTComponent
         if (Checked != value)
         {
             Checked = value;
+            Attributes["checked"] = value;
+            StateHasChanged();
             await CheckedChanged.InvokeAsync(value);
         }
     }
