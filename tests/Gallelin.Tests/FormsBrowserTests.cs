@@ -152,6 +152,9 @@ public class FormsBrowserTests(BrowserFixture fixture) : BrowserTest(fixture)
         await page.ClickAsync("input[placeholder=Search] + span");
         await Expect(page.Locator("#log")).ToHaveTextAsync(new System.Text.RegularExpressions.Regex("search $"));
         await Expect(search).ToHaveValueAsync("");
+        await search.PressSequentiallyAsync("c");
+        await page.ClickAsync("#search-clear");
+        await Expect(search).ToHaveValueAsync("");
         NoErrors();
     }
 

@@ -104,6 +104,7 @@ namespace Gallelin.Components.Forms
         public async Task Clear()
         {
             InputValue = string.Empty;
+            StateHasChanged();
             await OnKeyUp.InvokeAsync(InputValue);
         }
     }
