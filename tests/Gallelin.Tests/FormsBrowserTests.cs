@@ -42,6 +42,10 @@ public class FormsBrowserTests(BrowserFixture fixture) : BrowserTest(fixture)
         await page.ClickAsync("#chk-set");
         await Expect(page.Locator("#agree")).ToHaveTextAsync("True");
         await Expect(page.Locator("#chk")).ToBeCheckedAsync();
+        await Expect(page.Locator("#chk-on")).Not.ToBeCheckedAsync();
+        await page.ClickAsync("#chk-on");
+        await page.ClickAsync("#chk-set");
+        await Expect(page.Locator("#chk-on")).Not.ToBeCheckedAsync();
         await page.ClickAsync("#chk-ind");
         Assert.True(await page.EvalOnSelectorAsync<bool>("#chk", "e => e.indeterminate"));
         NoErrors();
@@ -105,11 +109,18 @@ public class FormsBrowserTests(BrowserFixture fixture) : BrowserTest(fixture)
     public async Task InputTagAddsGetsAndClearsTags()
     {
         var page = await OpenFormsAsync();
+        await Expect(page.Locator("tags tag")).ToHaveTextAsync(["gray"]);
         await page.ClickAsync("#tags-add");
-        await Logged(page, "tags red,green");
-        await page.Locator("tags .tagify__input").PressSequentiallyAsync("red,blue,pink,");
+        await Logged(page, "tags gray,red,green");
+        await Expect(page.Locator("#tag-values")).ToHaveTextAsync("gray,red,green");
+        await page.ClickAsync("tags tag[value=red] x");
+        await Logged(page, "removed red");
+        // Refused: off the pattern, a duplicate, past MaxTags.
+        await page.Locator("tags .tagify__input").PressSequentiallyAsync("Bad1,gray,go,blue,");
+        await Logged(page, "added go");
         await page.ClickAsync("#tags-get");
-        await Logged(page, "got red,green,blue");
+        await Logged(page, "got gray,green,go");
+        Assert.DoesNotContain("added Bad1", await page.InnerTextAsync("#log"));
         await page.ClickAsync("#tags-clear");
         await Expect(page.Locator("tags tag")).ToHaveCountAsync(0);
         await Expect(page.Locator("#log")).ToHaveTextAsync(new System.Text.RegularExpressions.Regex("tags $"));
@@ -140,6 +151,9 @@ public class FormsBrowserTests(BrowserFixture fixture) : BrowserTest(fixture)
         Assert.Single((await page.InnerTextAsync("#log")).Split('\n'), l => l == "search ab");
         await page.ClickAsync("input[placeholder=Search] + span");
         await Expect(page.Locator("#log")).ToHaveTextAsync(new System.Text.RegularExpressions.Regex("search $"));
+        await Expect(search).ToHaveValueAsync("");
+        await search.PressSequentiallyAsync("c");
+        await page.ClickAsync("#search-clear");
         await Expect(search).ToHaveValueAsync("");
         NoErrors();
     }
