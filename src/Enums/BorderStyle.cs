@@ -28,10 +28,10 @@ public enum BorderStyle
     [Description("border border-start-dashed")]
     StartDashed,
 
-    [Description("border border-End-dashed")]
+    [Description("border border-end-dashed")]
     EndDashed,
 
-    [Description("border border-Bottop-dashed")]
+    [Description("border border-bottom-dashed")]
     BottomDashed,
 
     [Description("border border-dotted")]
@@ -40,8 +40,8 @@ public enum BorderStyle
     TopDotted,
     [Description("border border-start-dotted")]
     StartDotted,
-    [Description("border border-End-dotted")]
+    [Description("border border-end-dotted")]
     EndDotted,
-    [Description("border border-Bottop-dotted")]
+    [Description("border border-bottom-dotted")]
     BottomDotted
 }

@@ -22,7 +22,7 @@ public enum Cursor
     [Description("cursor-move")]
     Move,
 
-    [Description("cursor-Help")]
+    [Description("cursor-help")]
     Help,
 
     [Description("cursor-crosshair")]

@@ -4,10 +4,10 @@ namespace Gallelin.Enums;
 
 public enum FormCheckColor
 {
-    [Description("form-check-Success")]
+    [Description("form-check-success")]
     Success,
-    [Description("form-check-Danger")]
+    [Description("form-check-danger")]
     Danger,
-    [Description("form-check-Warning")]
+    [Description("form-check-warning")]
     Warning
 }

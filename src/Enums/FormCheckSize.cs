@@ -6,8 +6,8 @@ public enum FormCheckSize
 {
     [Description("")]
     Default,
-    [Description("form-control-sm")]
+    [Description("form-check-sm")]
     Small,
-    [Description("form-control-lg")]
+    [Description("form-check-lg")]
     Large
 }

@@ -48,6 +48,10 @@ public class TypographyTests : GallelinTest
         Assert.Equal(["separator", "separator-dashed", "border-gray-200", "separator-content"], separator.ClassList);
         var notice = Render<Notice>(p => p.Add(x => x.Icon, "information").AddChildContent("Note")).Find("div.notice");
         Assert.NotNull(notice.QuerySelector("i.ki-information.fs-2tx"));
+        var styled = Render<Notice>(p => p.Add(x => x.BorderStyle, BorderStyle.BottomDotted).Add(x => x.Classes, new Enum[] { BorderStyle.EndDashed,
+            BorderStyle.BottomDashed, BorderStyle.EndDotted, FormCheckColor.Success, FormCheckSize.Small, BackgroundImageSize.MdContain, Cursor.Help })).Find("div.notice");
+        Assert.Subset(styled.ClassList.ToHashSet(), new HashSet<string> { "border-bottom-dotted", "border-end-dashed", "border-bottom-dashed",
+            "border-end-dotted", "form-check-success", "form-check-sm", "bgi-size-md-contain", "cursor-help" });
         Assert.Equal("width: 42%", Render<ProgressBar>(p => p.Add(x => x.Percentage, 42.4)).Find(".progress-bar").GetAttribute("style"));
         Assert.NotNull(Render<Scrolltop>().Find("#kt_scrolltop[data-kt-scrolltop=true] i.ki-arrow-up"));
     }
