@@ -95,8 +95,8 @@ namespace Gallelin.Services
             if(_sessionTimer.Enabled)
             {
                 _sessionTimer.Stop();
-                _sessionTimer.Dispose();
             }
+            _sessionTimer.Dispose();
         }
         #endregion
     }

@@ -152,6 +152,11 @@ public class MenuBrowserTests(BrowserFixture f) : BrowserTest(f)
         await page.ClickAsync("#d-ask");
         await page.ClickAsync("#ask .modal-footer .btn-light");
         await Log(page, "answer False");
+        // Shown again without a question, the answered dialog still closes.
+        await page.ClickAsync("#d-reopen");
+        await Assertions.Expect(page.Locator("#ask")).ToBeVisibleAsync();
+        await page.ClickAsync("#ask .modal-footer .btn-light");
+        await Assertions.Expect(page.Locator("#ask")).ToBeHiddenAsync();
 
         await page.ClickAsync("#d-wait");
         await Assertions.Expect(page.Locator("#wait")).ToContainTextAsync("Please wait...");

@@ -57,6 +57,16 @@ public class TypographyTests : GallelinTest
     }
 
     [Fact]
+    public void AsyncLoadingContainerRaisesOnLoadingOnTheRenderersContext()
+    {
+        // The parent that handles OnLoading renders again, which only the renderer's context allows.
+        var parent = Render<Div>();
+        var cut = Render<AsyncLoadingContainer>(p => p.Add(x => x.Id, "async").Add(x => x.LoadingDelay, 0)
+            .Add(x => x.OnLoading, EventCallback.Factory.Create(parent.Instance, () => { })).AddChildContent("<p>Loaded</p>"));
+        cut.WaitForAssertion(() => Assert.Equal("Loaded", cut.Find("#async p").TextContent));
+    }
+
+    [Fact]
     public void CardAddsAClassPerFlagAndHoldsItsParts()
     {
         var cut = Render<Card>(p => p.Add(x => x.FlushBorders, true).Add(x => x.DashedStyle, true).Add(x => x.Stretch, CardStretch._50)

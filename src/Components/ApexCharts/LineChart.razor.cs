@@ -59,6 +59,7 @@ namespace Gallelin.Components.ApexCharts
         async ValueTask IAsyncDisposable.DisposeAsync()
         {
             await ExecuteVoidJS("ZalvatiaApexChartComponent.destroy", Id);
+            _dotNetRef?.Dispose();
         }
 
         public void Dispose()

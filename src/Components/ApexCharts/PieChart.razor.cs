@@ -164,6 +164,7 @@ namespace Gallelin.Components.ApexCharts
         async ValueTask IAsyncDisposable.DisposeAsync()
         {
             await ExecuteVoidJS("ZalvatiaApexChartComponent.destroy", Id);
+            _dotNetRef?.Dispose();
         }
 
         /// <summary>

@@ -39,11 +39,12 @@ namespace Gallelin.Components.Containers
 
         protected override async Task OnInitializedAsync()
         {
-            // The sequence runs off the renderer's context, so each re-render is marshalled back
-            // through InvokeAsync. Initialization completes only after the whole delay.
+            // The sequence runs off the renderer's context, so OnLoading and each re-render are
+            // marshalled back through InvokeAsync. Initialization completes only after the whole
+            // delay.
             await Task.Run(async () =>
             {
-                await OnLoadingAsync();
+                await InvokeAsync(OnLoadingAsync);
                 await InvokeAsync(StateHasChanged);
                 await Task.Delay(LoadingDelay);
                 _firstOpen = false;

@@ -306,6 +306,7 @@ public class FilterMenu : KTComponent, IAsyncDisposable, IDisposable
         GC.SuppressFinalize(this);
 
         await ExecuteVoidJS("EpsMenu.dispose", Id);
+        _dotNetRef?.Dispose();
     }
     
     public new void Dispose()

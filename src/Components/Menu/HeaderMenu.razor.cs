@@ -171,6 +171,7 @@ public class HeaderMenu : KTComponent, IAsyncDisposable, IDisposable
         GC.SuppressFinalize(this);
 
         await ExecuteVoidJS("EpsMenu.dispose", Id + "_kt_menu");
+        _dotNetRef?.Dispose();
     }
     
     public new void Dispose()

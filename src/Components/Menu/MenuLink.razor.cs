@@ -44,7 +44,7 @@ public class MenuLink : KTComponent
 			Attributes.Add("data-kt-element", DataKTElement);
 		}
 
-		Attributes.Add("onclick", () => {
+		Attributes.Add("onclick", async () => {
 			if (!string.IsNullOrEmpty(HRef))
 			{
 				if(OpenInNewWindow)
@@ -58,7 +58,7 @@ public class MenuLink : KTComponent
 			}
 			if (OnClick.HasDelegate)
 			{
-				OnClick.InvokeAsync(DataKTValue);
+				await OnClick.InvokeAsync(DataKTValue);
 			}
 		});
 		base.OnInitialized();

@@ -348,14 +348,14 @@ namespace Gallelin.Components.Modals
 
             OnCancel = delegate
             {
-                taskCompletion.SetResult(false);
+                taskCompletion.TrySetResult(false);
 
                 return Task.FromResult(true);
             };
 
             OnSubmit = delegate
             {
-                taskCompletion.SetResult(true);
+                taskCompletion.TrySetResult(true);
 
                 return Task.FromResult(true);
             };
@@ -467,6 +467,7 @@ namespace Gallelin.Components.Modals
             // IMPORTANT: Call to the JS method to remove event listeners before the timeout is cleared
             // via JS (avoid J.S exception)
             await ExecuteVoidJS("EpsDialog.dispose", Id);
+            _dotNetRef?.Dispose();
         }
         public void Dispose()
         {

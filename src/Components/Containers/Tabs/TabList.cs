@@ -158,6 +158,7 @@ public class TabList : KTComponent, IDisposable, IAsyncDisposable
 
         GC.SuppressFinalize(this);
         await ExecuteVoidJS("ZalvatiaTabs.removeEvents", Id);
+        _dotNetRef?.Dispose();
     }
 
     public class TabEventArgs : EventArgs

@@ -193,6 +193,7 @@ namespace Gallelin.Components.Containers.Tabs
         public void Dispose()
         {
             NavigationManager.LocationChanged -= OnLocationChanged;
+            TabList.Items.Remove(this);
         }
     }
 }
