@@ -101,6 +101,15 @@ public class DatatableBrowserTests(BrowserFixture fixture) : BrowserTest(fixture
         var log = await LogAsync(page, "index");
         Assert.Contains("""Search":{"Value":"Athens","Regex":false},"Order":[{"Column":1,"Dir":"desc"}]""", log);
         Assert.Contains("index 5", log);
+        // Ordered by City, then by Id downwards, Customer 30 comes after Customer 35.
+        await page.FillAsync("#server_filter input", "Customer 3");
+        await page.WaitForFunctionAsync("() => document.querySelector('#server_info').textContent.includes('of 10 entries')");
+        await page.EvaluateAsync("() => jQuery('#server').DataTable().order([[2, 'asc'], [0, 'desc']]).draw()");
+        await page.WaitForFunctionAsync("() => document.querySelector('#server tbody td').textContent === '35'");
+        await page.ClickAsync("#post");
+        Assert.Contains("index 1", await LogAsync(page, "index 1"));
+        // A table read from its own markup, reloaded with its content, is set up once it is in the page.
+        await page.WaitForSelectorAsync("#dom_wrapper");
         Assert.Empty(Errors);
     }
 

@@ -77,6 +77,8 @@ public class FormsBrowserTests(BrowserFixture fixture) : BrowserTest(fixture)
         await page.PressAsync("#name", "x");
         await Logged(page, "key x");
         await Expect(page.Locator("#name + label")).ToHaveTextAsync("Name");
+        // Without a placeholder the label is not floating: it stands above the input.
+        await Expect(page.Locator("div:not(.form-floating) > label[for=phone] + #phone")).ToHaveCountAsync(1);
         await page.Locator("#phone").PressSequentiallyAsync("12ab34567");
         await Expect(page.Locator("#phone")).ToHaveValueAsync("123-4567");
         await page.ClickAsync("#phone-set");

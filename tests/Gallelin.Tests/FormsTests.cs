@@ -1,6 +1,8 @@
 using System.Text.Json;
 using Gallelin.Components.Forms;
+using Gallelin.Components.Containers;
 using Gallelin.Components.Menu;
+using Microsoft.AspNetCore.Components;
 
 namespace Gallelin.Tests;
 
@@ -30,6 +32,30 @@ public class FormsTests : GallelinTest
         await menu.InvokeAsync(() => menu.Instance.OnEventFired("kt.menu.dropdown.show"));
         var set = JSInterop.Invocations["EpsSelect2Component.setvalue"].Last();
         Assert.Equal(["1", "3"], (string[])set.Arguments[1]!);
+    }
+
+    [Fact]
+    public void InputRadioCheckFollowsItsCheckedParameter()
+    {
+        var cut = Render<InputRadioCheck>(p => p.Add(x => x.Id, "r"));
+        Assert.False(cut.Find("input#r").HasAttribute("checked"));
+        cut.Render(p => p.Add(x => x.Checked, true));
+        Assert.True(cut.Find("input#r").HasAttribute("checked"));
+        cut.Render(p => p.Add(x => x.Checked, false));
+        Assert.False(cut.Find("input#r").HasAttribute("checked"));
+    }
+
+    [Fact]
+    public void SearchRaisesOnKeyUpOnTheRenderersContext()
+    {
+        // The parent that handles OnKeyUp renders again, which only the renderer's context allows.
+        var seen = "";
+        var parent = Render<Div>(p => p.AddChildContent(b => b.AddContent(0, seen)));
+        var cut = Render<Search>(p => p.Add(x => x.SearchDelay, 10)
+            .Add(x => x.OnKeyUp, EventCallback.Factory.Create<string>(parent.Instance, v => seen = v)));
+        cut.Find("input").Input("a");
+        cut.Find("input").KeyUp("a");
+        parent.WaitForAssertion(() => Assert.Equal("a", parent.Find("div").TextContent));
     }
 
     [Fact]

@@ -18,6 +18,7 @@ namespace Gallelin.Components.Forms
     public class Datatable<TItem> : KTComponent, IDisposable, IAsyncDisposable
     {
         private DotNetObjectReference<Datatable<TItem>> _dotNetRef;
+        private bool _rendered;
 
         [Inject]
         private HttpClient Http { get; set; }
@@ -393,6 +394,7 @@ namespace Gallelin.Components.Forms
             await base.OnAfterRenderAsync(firstRender);
             if (firstRender)
             {
+                _rendered = true;
                 await Init();
             }
             else
@@ -408,7 +410,8 @@ namespace Gallelin.Components.Forms
             await base.SetParametersAsync(parameters);
             if (parameters.TryGetValue<RenderFragment>(nameof(ChildContent), out var result))
             {
-                if (AutoReload && IsDomSourced())
+                // Before the first render the table is not in the page; that render inits it.
+                if (AutoReload && IsDomSourced() && _rendered)
                 {
                     await ReInit();
                 }
@@ -843,6 +846,7 @@ namespace Gallelin.Components.Forms
         {
             GC.SuppressFinalize(this);
             await ExecuteVoidJS("ZalvatiaDatatableComponent.destroy", Id);
+            _dotNetRef?.Dispose();
         }
         public async Task Init()
         {
@@ -1081,6 +1085,7 @@ namespace Gallelin.Components.Forms
                     form.Add(new StringContent(GetColummn(o.ColumnIndex).Data), $"columns[{o.ColumnIndex}][data]");
                     form.Add(new StringContent("false"), $"columns[{o.ColumnIndex}][searchable]");
                     form.Add(new StringContent("true"), $"columns[{o.ColumnIndex}][orderable]");
+                    olen++;
                 }
                 using (var response = await Http.PostAsync(DataUrl, form))
                 {

@@ -87,9 +87,9 @@ namespace Gallelin.Components.Forms
                 else
                 {
                     builder.OpenElement(5, "div");
-                    builder.AddAttribute(6, "class", "form-floating");
-                    RenderInput(builder, 7);
-                    RenderLabel(builder, 8);
+                    builder.AddAttribute(6, "class", "position-relative mb-3");
+                    RenderLabel(builder, 7);
+                    RenderInput(builder, 8);
                     RenderPasswordIcon(builder, 9);
                     builder.CloseElement();
                 }
@@ -293,13 +293,14 @@ namespace Gallelin.Components.Forms
         /// Gán giá trị cho thẻ input và thay đổi giá trị của parameter Value
         /// </summary>
         /// <param name="value"></param>
-        public void SetValue(string? value)
+        public async Task SetValue(string? value)
         {
             var currentValue = GetValue();
             if (currentValue != value)
             {
                 JS.InvokeVoid("ZalvatiaHtmlElementComponent.setValue", Id, value);
-                ValueChanged.InvokeAsync(value);
+                Value = value;
+                await ValueChanged.InvokeAsync(value);
             }
         }
 

@@ -15,7 +15,7 @@ using System.Timers;
 
 namespace Gallelin.Components.Forms
 {
-    public class Search : KTComponent
+    public class Search : KTComponent, IDisposable
     {
         [Inject]
         private IKTTheme KTTheme { get; set; } = default!;
@@ -96,9 +96,18 @@ namespace Gallelin.Components.Forms
             }
         }
 
-        private void OnSearchTimerElapsed(object sender, ElapsedEventArgs e)
+        private async void OnSearchTimerElapsed(object sender, ElapsedEventArgs e)
         {
-            OnKeyUp.InvokeAsync(InputValue);
+            // The timer elapses off the renderer's context, so the callback is marshalled back to
+            // it, and its failure is handed to the renderer.
+            try
+            {
+                await InvokeAsync(() => OnKeyUp.InvokeAsync(InputValue));
+            }
+            catch (Exception ex)
+            {
+                await DispatchExceptionAsync(ex);
+            }
         }
 
         public async Task Clear()
@@ -106,6 +115,11 @@ namespace Gallelin.Components.Forms
             InputValue = string.Empty;
             StateHasChanged();
             await OnKeyUp.InvokeAsync(InputValue);
+        }
+
+        public void Dispose()
+        {
+            SearchTimer?.Dispose();
         }
     }
 }

@@ -12,6 +12,7 @@ namespace Gallelin.Components.Forms
 	public class Select2<TItem> : KTComponent,IDisposable, IAsyncDisposable
 	{
 		DotNetObjectReference<Select2<TItem>> _dotNetRef;
+		Action<FilterMenu> _onFilterMenuShowing;
 
 		[Parameter] public bool HideSearch { get; set; } = false;
 		[Parameter] public bool AllowClear { get; set; } = false;
@@ -77,6 +78,8 @@ namespace Gallelin.Components.Forms
 			if (groups == null)
 				groups = new List<IGrouping<string, TItem>> { null };
 
+			if (!AllowMultiple) builder.AddMarkupContent(4, "<option></option>");
+
 			foreach (var group in groups)
 			{
 				IEnumerable<TItem> items = group;
@@ -87,8 +90,6 @@ namespace Gallelin.Components.Forms
 					else if (!string.IsNullOrEmpty(OrderFieldName)) items = source.OrderBy(d => GetItemValue(d, OrderFieldName));
 					else items = source;
 				}
-
-				if (!AllowMultiple) builder.AddMarkupContent(4, "<option></option>");
 
 				if (items == null) continue;
 
@@ -178,7 +179,7 @@ namespace Gallelin.Components.Forms
 			{
 				if (this.FilterMenu != null && !string.IsNullOrEmpty(this.FilterName))
 				{
-					this.FilterMenu.OnShowingEvent += async e =>
+					this.FilterMenu.OnShowingEvent += _onFilterMenuShowing = async e =>
 					{
 						if (this.FilterMenu.Filters.ContainsKey(this.FilterName))
 						{
@@ -289,7 +290,7 @@ namespace Gallelin.Components.Forms
 		}
 
 		[JSInvokable("select_Select2Component")]
-		public void OnSelectInvoke(object value)
+		public async Task OnSelectInvoke(object value)
 		{
 			if (AllowMultiple)
 			{
@@ -305,7 +306,7 @@ namespace Gallelin.Components.Forms
 
 					if (OnSelectMultiple.HasDelegate)
 					{
-						OnSelectMultiple.InvokeAsync(items.ToArray());
+						await OnSelectMultiple.InvokeAsync(items.ToArray());
 					}
 				}
 			}
@@ -314,18 +315,18 @@ namespace Gallelin.Components.Forms
 				string? strval = value != null ? value.ToString() : null;
 				if (OnSelect.HasDelegate)
 				{
-					if (string.IsNullOrEmpty(strval)) OnSelect.InvokeAsync();
+					if (string.IsNullOrEmpty(strval)) await OnSelect.InvokeAsync();
 					else if (Datasource != null)
 					{
 						var item = Datasource.FirstOrDefault(d => GetItemValue(d, KeyFieldName) == strval);
-						OnSelect.InvokeAsync(item);
+						await OnSelect.InvokeAsync(item);
 					}
 				}
 			}
 		}
 
 		[JSInvokable("unselect_Select2Component")]
-		public void OnUnSelectInvoke(object value)
+		public async Task OnUnSelectInvoke(object value)
 		{
 			if (AllowMultiple)
 			{
@@ -341,7 +342,7 @@ namespace Gallelin.Components.Forms
 
 					if (OnUnSelectMultiple.HasDelegate)
 					{
-						OnUnSelectMultiple.InvokeAsync(items.ToArray());
+						await OnUnSelectMultiple.InvokeAsync(items.ToArray());
 					}
 				}
 			}
@@ -350,18 +351,18 @@ namespace Gallelin.Components.Forms
 				string? strval = value != null ? value.ToString() : null;
 				if (OnUnSelect.HasDelegate)
 				{
-					if (string.IsNullOrEmpty(strval)) OnUnSelect.InvokeAsync();
+					if (string.IsNullOrEmpty(strval)) await OnUnSelect.InvokeAsync();
 					else if (Datasource != null)
 					{
 						var item = Datasource.FirstOrDefault(d => GetItemValue(d, KeyFieldName) == strval);
-						OnUnSelect.InvokeAsync(item);
+						await OnUnSelect.InvokeAsync(item);
 					}
 				}
 			}
 		}
 
 		[JSInvokable("change_Select2Component")]
-		public void OnChangeInvoke(object value)
+		public async Task OnChangeInvoke(object value)
 		{
 			if (AllowMultiple)
 			{
@@ -377,7 +378,7 @@ namespace Gallelin.Components.Forms
 
 					if (OnChangeMultiple.HasDelegate)
 					{
-						OnChangeMultiple.InvokeAsync(items.ToArray());
+						await OnChangeMultiple.InvokeAsync(items.ToArray());
 					}
 				}
 			}
@@ -388,12 +389,12 @@ namespace Gallelin.Components.Forms
 					string? strval = value != null ? value.ToString() : null;
 					if (string.IsNullOrEmpty(strval))
 					{
-						OnChange.InvokeAsync();
+						await OnChange.InvokeAsync();
 					}
 					else if (Datasource != null)
 					{
 						var item = Datasource.FirstOrDefault(d => GetItemValue(d, KeyFieldName) == strval);
-						OnChange.InvokeAsync(item);
+						await OnChange.InvokeAsync(item);
 					}
 				}
 			}
@@ -444,7 +445,9 @@ namespace Gallelin.Components.Forms
 
 		async ValueTask IAsyncDisposable.DisposeAsync()
 		{
+			if (this.FilterMenu != null) this.FilterMenu.OnShowingEvent -= _onFilterMenuShowing;
 			await ExecuteVoidJS("EpsSelect2Component.dispose", Id);
+			_dotNetRef?.Dispose();
 		}
 	}
 }

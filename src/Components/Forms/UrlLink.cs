@@ -52,7 +52,7 @@ namespace Gallelin.Components.Forms
             // Color is null, the value is "btn " with a trailing space.
             Attributes.Add("class", GetClasses() + " " + Color?.GetDescription());
 
-            Attributes.Add("onclick", new Action(() =>
+            Attributes.Add("onclick", new Func<Task>(async () =>
             {
                 if(!string.IsNullOrEmpty(HRef))
                 {
@@ -72,7 +72,7 @@ namespace Gallelin.Components.Forms
                 // empty.
                 if(OnClick.HasDelegate)
                 {
-                    OnClick.InvokeAsync();
+                    await OnClick.InvokeAsync();
                 }
             }));
 

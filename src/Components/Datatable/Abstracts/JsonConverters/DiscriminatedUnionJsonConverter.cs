@@ -1,9 +1,9 @@
 /*
- * Writes a union's inner value as JSON by hand. It handles null, strings, booleans and the numeric
- * types directly, writes any enumerable as an array, and writes every other object through its
- * public properties, recursing into each. It never calls back into the serializer, so the
- * serializer's naming policy and ignore conditions do not apply below the union. Reading throws
- * NotSupportedException.
+ * Writes a union's inner value as JSON by hand. It handles null, strings, booleans, the numeric
+ * types, dates, chars and enums directly, writes any enumerable as an array, and writes every
+ * other object through its public properties, recursing into each. It never calls back into the
+ * serializer, so the serializer's naming policy and ignore conditions do not apply below the
+ * union. Reading throws NotSupportedException.
  */
 using Common.Libs.Extensions;
 using System.Collections;
@@ -150,12 +150,37 @@ namespace Gallelin.Components.Datatable.Abstracts.JsonConverters
                 return;
             }
 
+            // Dates, chars and enums are written as the serializer writes them by default: dates
+            // and chars as strings, enums as their numbers.
+            if (value is DateTime dt)
+            {
+                writer.WriteStringValue(dt);
+                return;
+            }
+
+            if (value is DateTimeOffset dto)
+            {
+                writer.WriteStringValue(dto);
+                return;
+            }
+
+            if (value is char ch)
+            {
+                writer.WriteStringValue(ch.ToString());
+                return;
+            }
+
+            if (value is Enum en)
+            {
+                writer.WriteNumberValue(Convert.ToInt64(en));
+                return;
+            }
+
             // not primitive, treat as object
 
             writer.WriteStartObject();
 
-            // Types not matched above, such as char, enums or DateTime, also arrive here and are
-            // written through their properties.
+            // Types not matched above are written through their properties.
             var type = value.GetType();
 
             if (!_getters.TryGetValue(type, out var getters))
