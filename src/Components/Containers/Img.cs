@@ -66,7 +66,7 @@ public class Img : KTComponent
 
         Attributes.Add("href", $"javascript:void(0)");
 
-        Attributes.Add("onclick", () =>
+        Attributes.Add("onclick", async () =>
         {
 
             if (!string.IsNullOrEmpty(HRef))
@@ -87,7 +87,7 @@ public class Img : KTComponent
 
             if (OnClick.HasDelegate)
             {
-                OnClick.InvokeAsync();
+                await OnClick.InvokeAsync();
             }
         });
 

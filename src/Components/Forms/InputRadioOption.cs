@@ -140,13 +140,13 @@ namespace Gallelin.Components.Forms
         /// Set value for input component
         /// </summary>
         /// <param name="value"></param>
-        public void SetValue(string value)
+        public async Task SetValue(string value)
         {
             var currentValue = GetValue();
             if (currentValue != value)
             {
                 JS.InvokeVoid("ZalvatiaHtmlElementComponent.setValue", Id, value);
-                ValueChanged.InvokeAsync(value);
+                await ValueChanged.InvokeAsync(value);
             }
         }
 
