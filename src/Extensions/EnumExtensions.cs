@@ -51,13 +51,13 @@ public static class EnumExtensions
     {
         // The set collapses repeated class text, so two members sharing a description appear once.
         // An empty description counts as one entry.
-        var hs = new HashSet<string>();
+        var descriptions = new HashSet<string>();
         foreach (var val in value)
         {
-            hs.Add(GetDescription(val));
+            descriptions.Add(GetDescription(val));
         }
 
-        return string.Join(" ", hs);
+        return string.Join(" ", descriptions);
     }
 
     public static string GetDistinctDescriptions(this Enum[] value, string extras)
