@@ -71,8 +71,7 @@ public enum ButtonActiveColor
     LightInfo,
 
     [Description("btn-active-light-dark")]
-    LightDark
-    ,
+    LightDark,
     #region " Color Scheme "
 
     [Description("btn-active-color-primary")]
