@@ -6,8 +6,6 @@
  * and ZIndex is a separate short set. Zero is Unset or ZIndex0 in every enum, which is also what
  * an unassigned field of these types holds.
  */
-using Newtonsoft.Json;
-using System;
 using System.ComponentModel;
 
 namespace Gallelin.Enums
