@@ -58,10 +58,10 @@ namespace Gallelin.Norrotor.Libs
         }
 
         /// <summary>
-        /// pmills is the time already spent waiting. Each failure adds 100 before the comparison,
-        /// so the call succeeds or throws within TimeoutMilliseconds plus one attempt.
+        /// waitedMilliseconds is the time already spent waiting. Each failure adds 100 before the
+        /// comparison, so the call succeeds or throws within TimeoutMilliseconds plus one attempt.
         /// </summary>
-        private async Task DoInvokeVoidAsync(int pmills,string identifier, params object[] args)
+        private async Task DoInvokeVoidAsync(int waitedMilliseconds, string identifier, params object[] args)
         {
             try
             {
@@ -69,22 +69,22 @@ namespace Gallelin.Norrotor.Libs
             }
             catch
             {
-                pmills += 100;
+                waitedMilliseconds += 100;
                 // With TimeoutMilliseconds at 0 or below, the first failure is rethrown
                 // immediately and there is no delay.
-                if (pmills <= TimeoutMilliseconds)
+                if (waitedMilliseconds <= TimeoutMilliseconds)
                 {
                     await Task.Delay(100);
                     // Each retry is a new recursive call. The stack depth grows by one frame per
                     // 100 ms of waiting.
-                    await DoInvokeVoidAsync(pmills, identifier, args);
+                    await DoInvokeVoidAsync(waitedMilliseconds, identifier, args);
                 }
                 else
                     throw;
             }
         }
 
-        private async Task<T> DoInvokeAsync<T>(int pmills, string identifier, params object[] args)
+        private async Task<T> DoInvokeAsync<T>(int waitedMilliseconds, string identifier, params object[] args)
         {
             try
             {
@@ -92,11 +92,11 @@ namespace Gallelin.Norrotor.Libs
             }
             catch
             {
-                pmills += 100;
-                if (pmills <= TimeoutMilliseconds)
+                waitedMilliseconds += 100;
+                if (waitedMilliseconds <= TimeoutMilliseconds)
                 {
                     await Task.Delay(100);
-                    return await DoInvokeAsync<T>(pmills, identifier, args);
+                    return await DoInvokeAsync<T>(waitedMilliseconds, identifier, args);
                 }
                 else
                     throw;
