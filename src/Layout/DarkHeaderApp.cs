@@ -57,7 +57,7 @@ namespace Gallelin.Layout
         protected override void OnAfterRender(bool firstRender)
         {
             _helper = new KTThemeHelpers(JS);
-            _helper!.addBodyAttribute("data-kt-app-layout", "dark-header");
+            _helper.addBodyAttribute("data-kt-app-layout", "dark-header");
             _helper.addBodyAttribute("data-kt-app-header-fixed", "true");
             _helper.addBodyAttribute("data-kt-app-toolbar-enabled", "true");
             _helper.addBodyClass("app-default");
@@ -70,9 +70,9 @@ namespace Gallelin.Layout
             {
                 // Runs only on the first render, after OnAfterRender has set the helper. A null
                 // result means no cookie, and then the minimize attribute is left unchanged.
-                var mimimizeValue = await JS.InvokeAsync<string>("ZalvatiaCookie.get", "data-kt-app-sidebar-minimize");
-                if(mimimizeValue != null)
-                    _helper!.addBodyAttribute("data-kt-app-sidebar-minimize", mimimizeValue);
+                var minimizeValue = await JS.InvokeAsync<string>("ZalvatiaCookie.get", "data-kt-app-sidebar-minimize");
+                if(minimizeValue != null)
+                    _helper!.addBodyAttribute("data-kt-app-sidebar-minimize", minimizeValue);
             }
         }
     }

@@ -73,9 +73,9 @@ namespace Gallelin.Layout
                 // Runs only on the first render. The cookie value is copied as it is onto the body
                 // attribute, and when there is no cookie the script returns null and nothing
                 // changes.
-                var mimimizeValue = await JS.InvokeAsync<string>("ZalvatiaCookie.get", "data-kt-app-sidebar-minimize");
-                if(mimimizeValue != null)
-                    _helper!.addBodyAttribute("data-kt-app-sidebar-minimize", mimimizeValue);
+                var minimizeValue = await JS.InvokeAsync<string>("ZalvatiaCookie.get", "data-kt-app-sidebar-minimize");
+                if(minimizeValue != null)
+                    _helper!.addBodyAttribute("data-kt-app-sidebar-minimize", minimizeValue);
             }
         }
     }

@@ -55,7 +55,7 @@ namespace Gallelin.Layout
         protected override void OnAfterRender(bool firstRender)
         {
             _helper = new KTThemeHelpers(JS);
-            _helper!.addBodyAttribute("data-kt-app-layout", "light-header");
+            _helper.addBodyAttribute("data-kt-app-layout", "light-header");
             _helper.addBodyAttribute("data-kt-app-header-fixed", "true");
             _helper.addBodyAttribute("data-kt-app-toolbar-enabled", "true");
             _helper.addBodyClass("app-default");
@@ -69,9 +69,9 @@ namespace Gallelin.Layout
             {
                 // Runs only on the first render, after the helper has been set. A null cookie
                 // value leaves the minimize attribute unchanged.
-                var mimimizeValue = await JS.InvokeAsync<string>("ZalvatiaCookie.get", "data-kt-app-sidebar-minimize");
-                if(mimimizeValue != null)
-                    _helper!.addBodyAttribute("data-kt-app-sidebar-minimize", mimimizeValue);
+                var minimizeValue = await JS.InvokeAsync<string>("ZalvatiaCookie.get", "data-kt-app-sidebar-minimize");
+                if(minimizeValue != null)
+                    _helper!.addBodyAttribute("data-kt-app-sidebar-minimize", minimizeValue);
             }
         }
     }

@@ -62,10 +62,10 @@ namespace Gallelin.Layout
 			await base.OnAfterRenderAsync(firstRender);
 			if (firstRender)
 			{
-				string SidebarMinimizeState = await JS!.InvokeAsync<string>("ZalvatiaCookie.get", "data-kt-app-sidebar-minimize");
-				if (SidebarMinimizeState != null)
+				string minimizeValue = await JS.InvokeAsync<string>("ZalvatiaCookie.get", "data-kt-app-sidebar-minimize");
+				if (minimizeValue != null)
 				{
-					_helper.addBodyAttribute("data-kt-app-sidebar-minimize", SidebarMinimizeState);
+					_helper.addBodyAttribute("data-kt-app-sidebar-minimize", minimizeValue);
 				}
 			}
 		}
