@@ -76,7 +76,7 @@ namespace Gallelin.Layout.Sidebar
 			JS.InvokeVoid("ZalvatiaCookie.set", "data-kt-app-sidebar-minimize", SidebarMinimizeState);
 		}
 
-		private string sidebar = null!;
+		private string layout = null!;
 
 		protected override void BuildRenderTree(RenderTreeBuilder builder)
 		{
@@ -98,11 +98,11 @@ namespace Gallelin.Layout.Sidebar
 
 			builder.OpenElement(13, "a");
 			builder.AddAttribute(14, "href", "/");
-			if (sidebar == "dark-sidebar")
+			if (layout == "dark-sidebar")
 			{
 				AddLogo(builder, 15, GetLogoDark(), "h-35px ms-3 app-sidebar-logo-default");
 			}
-			else if (sidebar == "light-sidebar")
+			else if (layout == "light-sidebar")
 			{
 				AddLogo(builder, 19, GetLogoLight(), "theme-light-show h-25px app-sidebar-logo-default");
 				builder.AddMarkupContent(23, "\r\n\t\t\t\t\t");
@@ -144,7 +144,7 @@ namespace Gallelin.Layout.Sidebar
 		{
 			if (firstRender)
 			{
-				sidebar = await JS!.InvokeAsync<string>("document.body.getAttribute", "data-kt-app-layout");
+				layout = await JS.InvokeAsync<string>("document.body.getAttribute", "data-kt-app-layout");
 				SidebarMinimizeState = await JS.InvokeAsync<string>("document.body.getAttribute", "data-kt-app-sidebar-minimize") ?? SidebarMinimizeState;
 				StateHasChanged();
 			}
