@@ -46,11 +46,11 @@ namespace Gallelin.Services
             // browser history entry is overwritten instead of a new one being pushed.
             if(BrowsingHistory.Count > 1)
             {
-                var pre_url = BrowsingHistory[BrowsingHistory.Count - 2];
-                _navigationManager.NavigateTo($"/{pre_url}", forceLoad: false, replace: true);
+                var previousUrl = BrowsingHistory[BrowsingHistory.Count - 2];
+                _navigationManager.NavigateTo($"/{previousUrl}", forceLoad: false, replace: true);
             }
             else
-                _navigationManager.NavigateTo($"/", forceLoad: false, replace: true);
+                _navigationManager.NavigateTo("/", forceLoad: false, replace: true);
         }
 
         /// <summary>
