@@ -890,13 +890,13 @@ namespace Gallelin.Components.Forms
             {
                 if (filter.Value is string)
                 {
-                    filterArray.Add((new KeyValuePair<string, string>(filter.Key, ((string)filter.Value))));
+                    filterArray.Add(new KeyValuePair<string, string>(filter.Key, (string)filter.Value));
                 }
                 else if (filter.Value is Dictionary<string, string> keyValuePairs)
                 {
                     foreach (var filter_key_value in keyValuePairs)
                     {
-                        filterArray.Add(new KeyValuePair<string, string>(filter_key_value.Key, ((string)filter_key_value.Value)));
+                        filterArray.Add(new KeyValuePair<string, string>(filter_key_value.Key, filter_key_value.Value));
                     }
                 }
             }

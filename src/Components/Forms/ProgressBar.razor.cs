@@ -49,7 +49,7 @@ namespace Gallelin.Components.Forms
                 content.AddAttribute(5, "class", $"progress-bar {Color.GetDescription()}");
                 content.AddAttribute(6, "role", "progressbar");
                 content.AddAttribute(7, "style", $"width: {Math.Round(Percentage)}%");
-                content.AddAttribute(8, "aria-valuenow", (object)Percentage);
+                content.AddAttribute(8, "aria-valuenow", Percentage);
                 content.AddAttribute(9, "aria-valuemin", "0");
                 content.AddAttribute(10, "aria-valuemax", "100");
                 content.CloseElement();
