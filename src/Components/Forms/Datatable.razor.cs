@@ -379,8 +379,7 @@ namespace Gallelin.Components.Forms
             }
             if (Scroller && ServerSide && !string.IsNullOrEmpty(DataUrl))
             {
-                var so = ScrollerOptions ?? new ScrollerOptions();
-                options.Add("scroller", so);
+                options.Add("scroller", ScrollerOptions ?? new ScrollerOptions());
             }
             return Task.FromResult(options);
         }

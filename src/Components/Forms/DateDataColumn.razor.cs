@@ -6,7 +6,6 @@ using Gallelin.Norrotor.Libs;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using System.Net;
-using System.Text.Json;
 
 namespace Gallelin.Components.Forms;
 
@@ -33,8 +32,7 @@ public class DateDataColumn : TooltipDataColumn
             }
             else if(!string.IsNullOrEmpty(DateTimeFormat) && !string.IsNullOrEmpty(arg.Data))
             {
-                JsonElement t = arg.DataElement;
-                DateTime dt = t.GetDateTime();
+                DateTime dt = arg.DataElement.GetDateTime();
                 DateTime localDateTime = dt.ToLocalTime();               
                 result = localDateTime.Date!=default ? localDateTime.ToString(DateTimeFormat) : null;
             }
