@@ -42,17 +42,17 @@ public class ButtonDataColumn : DataColumn
       }
 
       var text = Text;
-      var indicatorScript = "";
+      var indicatorAttr = "";
 
       var indicatorText = IndicatorText ?? text;
 
       if (Indicators.Contains(arg.Data ?? string.Empty))
       {
-        indicatorScript = "data-kt-indicator=on";
+        indicatorAttr = "data-kt-indicator=on";
         text = $"<span class=\"indicator-label\">{text}</span><span class=\"indicator-progress\">{indicatorText}<span class=\"spinner-border spinner-border-sm align-middle ms-2\"></span></span>";
       }
 
-      return $"<button {indicatorScript} {disabledAttr} ButtonDataColumn-{Id} ktdata='{WebUtility.HtmlEncode(arg.Data)}' class=\"btn {Color?.GetDescription()} {Size?.GetDescription()} {GetClasses()}\">{text}</button>";
+      return $"<button {indicatorAttr} {disabledAttr} ButtonDataColumn-{Id} ktdata='{WebUtility.HtmlEncode(arg.Data)}' class=\"btn {Color?.GetDescription()} {Size?.GetDescription()} {GetClasses()}\">{text}</button>";
     };
   }
 

@@ -183,23 +183,23 @@ namespace Gallelin.Components.Forms
 					{
 						if (this.FilterMenu.Filters.ContainsKey(this.FilterName))
 						{
-							string[] ss = [];
+							string[] selectedKeys = [];
 							if (this.FilterMenu.Filters[this.FilterName] is string)
 							{
-								ss = this.FilterMenu.Filters[this.FilterName].ToString().Split('|', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries);
+								selectedKeys = this.FilterMenu.Filters[this.FilterName].ToString().Split('|', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries);
 							}
 							else if (this.FilterMenu.Filters[this.FilterName] is Dictionary<string, string> values)
 							{
 								List<string> keys = new List<string>();
-								foreach (string[] parser in values.Values.Select(v => v.Split('|', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries)).ToArray())
+								foreach (string[] groupKeys in values.Values.Select(v => v.Split('|', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries)).ToArray())
 								{
-									keys.AddRange(parser);
+									keys.AddRange(groupKeys);
 								}
-								ss = keys.ToArray();
+								selectedKeys = keys.ToArray();
 							}
 
-							if (this.AllowMultiple) await this.SetSelectedItems(ss);
-							else await this.SetSelectedItems(ss[0]);
+							if (this.AllowMultiple) await this.SetSelectedItems(selectedKeys);
+							else await this.SetSelectedItems(selectedKeys[0]);
 						}
 						else
 							await this.ClearSelectedItems();
@@ -246,8 +246,8 @@ namespace Gallelin.Components.Forms
 		}
 		public async Task SetSelectedItems(params object[] itemKeys)
 		{
-			var LstKeys = this.Datasource.Where(d => itemKeys.Any(i => this.GetItemValue(d, this.KeyFieldName) == (i is Enum ? ((int)i).ToString() : i.ToString()))).Select(c => this.GetItemValue(c, this.KeyFieldName));
-			await ExecuteVoidJS("EpsSelect2Component.setvalue", Id, LstKeys.ToArray());
+			var keys = this.Datasource.Where(d => itemKeys.Any(i => this.GetItemValue(d, this.KeyFieldName) == (i is Enum ? ((int)i).ToString() : i.ToString()))).Select(c => this.GetItemValue(c, this.KeyFieldName));
+			await ExecuteVoidJS("EpsSelect2Component.setvalue", Id, keys.ToArray());
 		}
 
 		public async Task ClearSelectedItems()

@@ -38,8 +38,8 @@ namespace Gallelin.Components.Datatable.Abstracts
 
                 for (int i = 0; i < AllowedTypes.Length; i++)
                 {
-                    var x = AllowedTypes[i];
-                    if (x.IsAssignableFrom(valueType))
+                    var allowedType = AllowedTypes[i];
+                    if (allowedType.IsAssignableFrom(valueType))
                     {
                         _value = value;
 
