@@ -61,7 +61,7 @@ public class CurrencyDataColumn : TooltipDataColumn
         value = $"{value} {CurrencySymbol}";
       }
 
-      if (((TooltipVisible?.Invoke(arg) ?? false)) && !string.IsNullOrEmpty(value))
+      if ((TooltipVisible?.Invoke(arg) ?? false) && !string.IsNullOrEmpty(value))
       {
         if (OnClick.HasDelegate)
         {
@@ -83,7 +83,7 @@ public class CurrencyDataColumn : TooltipDataColumn
       {
           if (onEnableClickValue && !string.IsNullOrEmpty(CurrencyUrlTooltip))
           {
-            if ((!((TooltipVisible?.Invoke(arg) ?? false)) && TooltipVisible != null) || TooltipVisible == null)
+            if ((!(TooltipVisible?.Invoke(arg) ?? false) && TooltipVisible != null) || TooltipVisible == null)
             {
               return $"<a href=\"javascript:void(0)\" data-bs-toggle='tooltip' title='{CurrencyUrlTooltip}' CurrencyDataColumn-{Id} ktdata='{WebUtility.HtmlEncode(arg.Data)}' class=\"text-hover-primary {styleBuilder}\" >{value}</a>";
             }
