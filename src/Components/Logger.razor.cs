@@ -101,7 +101,7 @@ public class Logger : KTComponent
         builder.OpenComponent<Button>(12);
         // Both null and an empty ButtonText fall back to "DownloadReport".
         builder.AddComponentParameter(13, "Text", !string.IsNullOrEmpty(ButtonText) ? ButtonText : "DownloadReport");
-        builder.AddComponentParameter(14, "Color", (ButtonColor?)ButtonColor.PrimaryLight);
+        builder.AddComponentParameter(14, "Color", ButtonColor.PrimaryLight);
         builder.CloseComponent();
     }
 

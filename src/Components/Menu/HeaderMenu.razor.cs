@@ -69,9 +69,9 @@ public class HeaderMenu : KTComponent, IAsyncDisposable, IDisposable
                     TextColor.PrimaryHover, Width.PX40, Height.PX40
                 });
                 cascaded.AddComponentParameter(9, "ExtraClasses", "btn-custom btn-icon-muted btn-active-light");
-                cascaded.AddComponentParameter(10, "DataKTMenuTrigger", (MenuTriggerKind?)MenuTrigger);
+                cascaded.AddComponentParameter(10, "DataKTMenuTrigger", MenuTrigger);
                 cascaded.AddComponentParameter(11, "DataKTMenuAttach", "parent");
-                cascaded.AddComponentParameter(12, "DataKTMenuPlacement", (MenuPlacementKind?)MenuPlacement);
+                cascaded.AddComponentParameter(12, "DataKTMenuPlacement", MenuPlacement);
                 cascaded.AddComponentParameter(13, "Id", Id + "_kt_menu_item");
                 cascaded.AddAttribute(14, "ChildContent", (RenderFragment)(trigger =>
                 {

@@ -12,9 +12,9 @@ public class UserAccountMenu : KTComponent
 	{
 		__builder.OpenComponent<MenuItem>(0);
 		__builder.AddComponentParameter(1, "Classes", EnumExtensions.Add(Classes, new Enum[] { Padding.X5 }));
-		__builder.AddComponentParameter(2, "DataKTMenuTrigger", (MenuTriggerKind?)MenuTriggerKind.Hover);
-		__builder.AddComponentParameter(3, "DataKTMenuPlacement", (MenuPlacementKind?)MenuPlacementKind.LeftStart);
-		__builder.AddComponentParameter(4, "DataKTMenuOffset", (MenuOffsetKind?)MenuOffsetKind.Minus15px_0px);
+		__builder.AddComponentParameter(2, "DataKTMenuTrigger", MenuTriggerKind.Hover);
+		__builder.AddComponentParameter(3, "DataKTMenuPlacement", MenuPlacementKind.LeftStart);
+		__builder.AddComponentParameter(4, "DataKTMenuOffset", MenuOffsetKind.Minus15px_0px);
 		__builder.AddAttribute(5, "ChildContent", (RenderFragment)(__builder2 =>
 		{
 			__builder2.OpenComponent<MenuLink>(6);

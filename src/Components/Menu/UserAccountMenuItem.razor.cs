@@ -44,31 +44,31 @@ namespace Gallelin.Components.Menu
         protected override void BuildRenderTree(RenderTreeBuilder __builder)
         {
             __builder.OpenComponent<MenuItem>(0);
-            __builder.AddComponentParameter(1, "Classes", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Enum[]>(Classes));
+            __builder.AddComponentParameter(1, "Classes", Classes);
             __builder.AddAttribute(2, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder2) => {
                 __builder2.OpenComponent<Gallelin.Components.Menu.MenuLink>(3);
-                __builder2.AddComponentParameter(4, "HRef", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string>(HRef));
-                __builder2.AddComponentParameter(5, "ForceLoad", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<bool>(ForceLoad));
-                __builder2.AddComponentParameter(6, "OpenInNewWindow", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<bool>(OpenInNewWindow));
-                __builder2.AddComponentParameter(7, "Classes", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Enum[]>(FlexStack ? new System.Enum[]{(System.Enum)(Gallelin.Enums.Padding.X5), (System.Enum)(Gallelin.Enums.Display.Flex), (System.Enum)(Gallelin.Enums.FlexAlign.Stack)} : new System.Enum[]{(System.Enum)(Gallelin.Enums.Padding.X5)}));
+                __builder2.AddComponentParameter(4, "HRef", HRef);
+                __builder2.AddComponentParameter(5, "ForceLoad", ForceLoad);
+                __builder2.AddComponentParameter(6, "OpenInNewWindow", OpenInNewWindow);
+                __builder2.AddComponentParameter(7, "Classes", FlexStack ? new System.Enum[]{Gallelin.Enums.Padding.X5, Gallelin.Enums.Display.Flex, Gallelin.Enums.FlexAlign.Stack} : new System.Enum[]{Gallelin.Enums.Padding.X5});
                 __builder2.AddAttribute(8, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder3) => {
                     __builder3.OpenComponent<Gallelin.Components.Menu.MenuText>(9);
-                    __builder3.AddComponentParameter(10, "Text", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string>(Text));
+                    __builder3.AddComponentParameter(10, "Text", Text);
                     __builder3.CloseComponent();
                     if (!string.IsNullOrEmpty(BadgeText))
                     {
                         __builder3.OpenComponent<Gallelin.Components.Menu.MenuBadge>(11);
-                        __builder3.AddComponentParameter(12, "Text", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string>(BadgeText));
-                        __builder3.AddComponentParameter(13, "Color", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Gallelin.Enums.BadgeColor>(BadgeColor));
-                        __builder3.AddComponentParameter(14, "Scheme", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Gallelin.Enums.BadgeScheme>(BadgeScheme));
-                        __builder3.AddComponentParameter(15, "Classes", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Enum[]>(new System.Enum[]{(System.Enum)(Gallelin.Enums.FontWeight.Bold), (System.Enum)(Gallelin.Enums.FontSize.Fs7)}));
+                        __builder3.AddComponentParameter(12, "Text", BadgeText);
+                        __builder3.AddComponentParameter(13, "Color", BadgeColor);
+                        __builder3.AddComponentParameter(14, "Scheme", BadgeScheme);
+                        __builder3.AddComponentParameter(15, "Classes", new System.Enum[]{Gallelin.Enums.FontWeight.Bold, Gallelin.Enums.FontSize.Fs7});
                         __builder3.CloseComponent();
                     }
                     if (!string.IsNullOrEmpty(TooltipInfo))
                     {
                         __builder3.OpenComponent<Gallelin.Components.Forms.TooltipInfo>(16);
-                        __builder3.AddComponentParameter(17, "Tooltip", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string>(TooltipInfo));
-                        __builder3.AddComponentParameter(18, "Classes", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Enum[]>(new System.Enum[]{(System.Enum)(Gallelin.Enums.FontSize.Fs7)}));
+                        __builder3.AddComponentParameter(17, "Tooltip", TooltipInfo);
+                        __builder3.AddComponentParameter(18, "Classes", new System.Enum[]{Gallelin.Enums.FontSize.Fs7});
                         __builder3.CloseComponent();
                     }
                 }));

@@ -15,13 +15,13 @@ namespace Gallelin.Components.Containers.Tabs
         protected override void BuildRenderTree(RenderTreeBuilder __builder)
         {
             __builder.OpenComponent<DynamicElement>(0);
-            __builder.AddComponentParameter(1, "Name", (object)"li");
-            __builder.AddComponentParameter(2, "Parameters", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Dictionary<string, object>>(this.Attributes));
+            __builder.AddComponentParameter(1, "Name", "li");
+            __builder.AddComponentParameter(2, "Parameters", this.Attributes);
             __builder.AddAttribute(3, "ChildContent", (RenderFragment)((RenderTreeBuilder __builder2) =>
             {
                 __builder2.OpenComponent<DynamicElement>(4);
-                __builder2.AddComponentParameter(5, "Name", (object)"a");
-                __builder2.AddComponentParameter(6, "Parameters", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Dictionary<string, object>>(this.LinkAttributes));
+                __builder2.AddComponentParameter(5, "Name", "a");
+                __builder2.AddComponentParameter(6, "Parameters", this.LinkAttributes);
                 __builder2.AddAttribute(7, "ChildContent", (RenderFragment)((RenderTreeBuilder __builder3) =>
                 {
                     if (this.ChildContent != null)

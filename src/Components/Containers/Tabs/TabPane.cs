@@ -13,8 +13,8 @@ namespace Gallelin.Components.Containers.Tabs
         protected override void BuildRenderTree(RenderTreeBuilder __builder)
         {
             __builder.OpenComponent<DynamicElement>(0);
-            __builder.AddComponentParameter(1, "Name", (object)"li");
-            __builder.AddComponentParameter(2, "Parameters", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Dictionary<string, object>>(this.Attributes));
+            __builder.AddComponentParameter(1, "Name", "li");
+            __builder.AddComponentParameter(2, "Parameters", this.Attributes);
             __builder.AddAttribute(3, "ChildContent", (RenderFragment)((RenderTreeBuilder __builder2) =>
             {
                 __builder2.AddContent(4, this.ChildContent);
