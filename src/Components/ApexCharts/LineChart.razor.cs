@@ -119,7 +119,7 @@ namespace Gallelin.Components.ApexCharts
                     labels = new
                     {
                         useSeriesColors = false,
-                        colors = new string[] { await KTUtils.GetCssVariableValue($"--bs-gray-600") }
+                        colors = new string[] { await KTUtils.GetCssVariableValue("--bs-gray-600") }
                     }
                 },
                 dataLabels = new
@@ -156,7 +156,7 @@ namespace Gallelin.Components.ApexCharts
                         show = false,
                         style = new
                         {
-                            colors = Enumerable.Repeat(await KTUtils.GetCssVariableValue($"--bs-gray-600"), 12).ToArray(),
+                            colors = Enumerable.Repeat(await KTUtils.GetCssVariableValue("--bs-gray-600"), 12).ToArray(),
                             fontSize = "12px",
                             fontWeight = "bold"
                         }
@@ -189,7 +189,7 @@ namespace Gallelin.Components.ApexCharts
                     {
                         style = new
                         {
-                            colors = new string[] { await KTUtils.GetCssVariableValue($"--bs-gray-600") },
+                            colors = new string[] { await KTUtils.GetCssVariableValue("--bs-gray-600") },
                             fontSize = "12px"
                         },
                         formatter = new string[] { string.Empty, " €" }

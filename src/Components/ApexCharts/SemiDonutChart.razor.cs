@@ -89,7 +89,7 @@ namespace Gallelin.Components.ApexCharts
 
             var chart = new
             {
-                type = ("donut")
+                type = "donut"
             };
 
             #endregion

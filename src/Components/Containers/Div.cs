@@ -90,7 +90,7 @@ public class Div : KTComponent
 
         if (!string.IsNullOrEmpty(DataKTMenuAttach))
         {
-            Attributes.Add("data-kt-menu-attach", DataKTMenuAttach.ToString()!);
+            Attributes.Add("data-kt-menu-attach", DataKTMenuAttach);
         }
 
         if (DataKTMenuPlacement is not null)
@@ -107,7 +107,7 @@ public class Div : KTComponent
     protected override async Task OnParametersSetAsync()
     {
         await base.OnParametersSetAsync();
-        Attributes["class"] = (GetClasses() ?? "").ToString();
+        Attributes["class"] = GetClasses() ?? "";
         if (Style is not null)
         {
             Attributes["style"] = Style!;

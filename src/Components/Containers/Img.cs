@@ -64,7 +64,7 @@ public class Img : KTComponent
             Attributes.Add("alt", Alt);
         }
 
-        Attributes.Add("href", $"javascript:void(0)");
+        Attributes.Add("href", "javascript:void(0)");
 
         Attributes.Add("onclick", async () =>
         {

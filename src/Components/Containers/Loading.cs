@@ -49,7 +49,7 @@ public class Loading : KTComponent
     protected override async Task OnParametersSetAsync()
     {
         await base.OnParametersSetAsync();
-        Attributes["class"] = ("overlay h-100 flex-column " + GetClasses()).ToString();
+        Attributes["class"] = "overlay h-100 flex-column " + GetClasses();
     }
 
     public override Task Show()

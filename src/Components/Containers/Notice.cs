@@ -82,6 +82,6 @@ public class Notice : KTComponent
     protected override async Task OnParametersSetAsync()
     {
         await base.OnParametersSetAsync();
-        Attributes["class"] = ($"notice d-flex p-6 {BackgroundColor?.GetDescription()} rounded {BorderColor?.GetDescription()} {BorderThickness?.GetDescription()} {BorderStyle?.GetDescription()} {GetClasses()}").ToString();
+        Attributes["class"] = $"notice d-flex p-6 {BackgroundColor?.GetDescription()} rounded {BorderColor?.GetDescription()} {BorderThickness?.GetDescription()} {BorderStyle?.GetDescription()} {GetClasses()}";
     }
 }

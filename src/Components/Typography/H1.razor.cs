@@ -70,6 +70,6 @@ public class H1 : KTComponent
         // The base call runs first so that the Display.None change it makes is included in the
         // class text below.
         await base.OnParametersSetAsync();
-        Attributes["class"] = $"{GetClasses()}";
+        Attributes["class"] = GetClasses() ?? "";
     }
 }
