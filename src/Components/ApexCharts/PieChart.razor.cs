@@ -279,7 +279,7 @@ namespace Gallelin.Components.ApexCharts
             #endregion
 
             #region Colors
-            var semantic_colors = await GetChartColors(Data.Select(x => x.Color));
+            var semanticColors = await GetChartColors(Data.Select(x => x.Color));
             #endregion
 
             #region Stroke
@@ -374,7 +374,7 @@ namespace Gallelin.Components.ApexCharts
                 series = data,
                 chart,
                 plotOptions,
-                colors = semantic_colors,
+                colors = semanticColors,
                 stroke,
                 states,
                 labels,

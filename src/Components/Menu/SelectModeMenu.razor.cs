@@ -16,27 +16,27 @@ public class SelectModeMenu : KTComponent
 		__builder.AddAttribute(2, "class", "menu menu-sub menu-sub-dropdown menu-column menu-rounded menu-title-gray-700 menu-icon-muted menu-active-bg menu-state-primary fw-semibold py-4 fs-base w-175px " + GetClasses());
 		__builder.AddAttribute(3, "data-kt-menu", "true");
 		__builder.AddAttribute(4, "data-kt-element", "select-mode-menu");
-		foreach (var itm in Items)
+		foreach (var item in Items)
 		{
 			__builder.OpenComponent<MenuItem>(5);
 			__builder.AddComponentParameter(6, "Classes", new Enum[] { Padding.X3, Margin.Y0 });
 			__builder.AddAttribute(7, "ChildContent", (RenderFragment)(__builder2 =>
 			{
 				__builder2.OpenComponent<MenuLink>(8);
-				__builder2.AddComponentParameter(9, "DataKTValue", itm.Mode);
+				__builder2.AddComponentParameter(9, "DataKTValue", item.Mode);
 				__builder2.AddComponentParameter(10, "DataKTElement", "select-mode");
-				__builder2.AddComponentParameter(11, "OnClick", EventCallback.Factory.Create<string>(this, async (string val) => await OnClickAction(val)));
+				__builder2.AddComponentParameter(11, "OnClick", EventCallback.Factory.Create<string>(this, async (string mode) => await OnClickAction(mode)));
 				__builder2.AddAttribute(12, "ChildContent", (RenderFragment)(__builder3 =>
 				{
-					if (!string.IsNullOrEmpty(itm.SVGIcon))
+					if (!string.IsNullOrEmpty(item.SVGIcon))
 					{
 						__builder3.OpenComponent<MenuIcon>(13);
-						__builder3.AddComponentParameter(14, "Icon", itm.SVGIcon);
+						__builder3.AddComponentParameter(14, "Icon", item.SVGIcon);
 						__builder3.AddComponentParameter(15, "IconClass", "svg-icon svg-icon-3");
 						__builder3.CloseComponent();
 					}
 					__builder3.OpenComponent<MenuTitle>(16);
-					__builder3.AddComponentParameter(17, "Title", itm.Title);
+					__builder3.AddComponentParameter(17, "Title", item.Title);
 					__builder3.CloseComponent();
 				}
 				));
@@ -52,13 +52,13 @@ public class SelectModeMenu : KTComponent
 	[Parameter] public string DefaultMode { get; set; }
 	[Parameter] public Action<string, string> OnChanged { get; set; }
 
-    private async Task OnClickAction(string val)
+    private async Task OnClickAction(string mode)
 	{
-		var oldVal = await GetMode();
-		if (oldVal != val)
+		var oldMode = await GetMode();
+		if (oldMode != mode)
 		{
-			await SetMode(val);
-			OnChanged?.Invoke(oldVal, val);
+			await SetMode(mode);
+			OnChanged?.Invoke(oldMode, mode);
 		}
     }
 	public async Task SetMode(string mode)

@@ -77,72 +77,72 @@ public class TabList : KTComponent, IDisposable, IAsyncDisposable
     [JSInvokableAttribute("OnEventFired")]
     public async Task OnEventFired(string eventName, string current, string previous)
     {
-        var pitem = Items.FirstOrDefault(i => i.TabPaneId == previous?.Substring(1));
-        var citem = Items.FirstOrDefault(i => i.TabPaneId == current?.Substring(1));
+        var previousItem = Items.FirstOrDefault(i => i.TabPaneId == previous?.Substring(1));
+        var currentItem = Items.FirstOrDefault(i => i.TabPaneId == current?.Substring(1));
 
         if (eventName == "show.bs.tab")
         {
-            if (citem is not null)
+            if (currentItem is not null)
             {
-                if (citem.OnShowing.HasDelegate)
+                if (currentItem.OnShowing.HasDelegate)
                 {
-                    await citem.OnShowing.InvokeAsync(citem);
+                    await currentItem.OnShowing.InvokeAsync(currentItem);
                 }
 
             }
 
             if (OnShowing.HasDelegate)
             {
-                await OnShowing.InvokeAsync(new TabEventArgs() { Current = citem, Previous = pitem });
+                await OnShowing.InvokeAsync(new TabEventArgs() { Current = currentItem, Previous = previousItem });
             }
         }
         else if (eventName == "shown.bs.tab")
         {
-            if (citem is not null)
+            if (currentItem is not null)
             {
 
-                if (citem.OnShown.HasDelegate)
+                if (currentItem.OnShown.HasDelegate)
                 {
-                    await citem.OnShown.InvokeAsync(citem);
+                    await currentItem.OnShown.InvokeAsync(currentItem);
                 }
             }
 
             if (OnShown.HasDelegate)
             {
-                await OnShown.InvokeAsync(new TabEventArgs() { Current = citem, Previous = pitem });
+                await OnShown.InvokeAsync(new TabEventArgs() { Current = currentItem, Previous = previousItem });
             }
 
         }
         else if (eventName == "hide.bs.tab")
         {
-            if (citem is not null)
+            if (currentItem is not null)
             {
-                if (citem.OnHiding.HasDelegate)
+                if (currentItem.OnHiding.HasDelegate)
                 {
-                    await citem.OnHiding.InvokeAsync(citem);
+                    await currentItem.OnHiding.InvokeAsync(currentItem);
                 }
             }
 
             if (OnHiding.HasDelegate)
             {
-                await OnHiding.InvokeAsync(new TabEventArgs() { Current = citem, Previous = pitem });
+                await OnHiding.InvokeAsync(new TabEventArgs() { Current = currentItem, Previous = previousItem });
             }
 
         }
         else if (eventName == "hidden.bs.tab")
         {
 
-            if (citem is not null)
+            if (currentItem is not null)
             {
-                if (citem.OnHidden.HasDelegate)
+                if (currentItem.OnHidden.HasDelegate)
                 {
-                    await citem.OnHidden.InvokeAsync(citem);
+                    await currentItem.OnHidden.InvokeAsync(currentItem);
                 }
             }
 
             if (OnHidden.HasDelegate)
             {
-                await OnHidden.InvokeAsync(new TabEventArgs() { Current = citem, Previous = pitem });
+                await OnHidden.InvokeAsync(new TabEventArgs() { Current = currentItem, Previous = previousItem });
             }
         }
     }
