@@ -74,7 +74,7 @@ public class TabList : KTComponent, IDisposable, IAsyncDisposable
         }
     }
 
-    [JSInvokableAttribute("OnEventFired")]
+    [JSInvokable("OnEventFired")]
     public async Task OnEventFired(string eventName, string current, string previous)
     {
         var previousItem = Items.FirstOrDefault(i => i.TabPaneId == previous?.Substring(1));
