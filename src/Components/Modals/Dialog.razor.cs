@@ -415,7 +415,7 @@ namespace Gallelin.Components.Modals
             {
                 __builder.OpenElement(22, "p");
                 __builder.OpenElement(23, "span");
-                __builder.AddAttribute(24, "style", "white-space: pre-line"); // this fix the new lines issue
+                __builder.AddAttribute(24, "style", "white-space: pre-line"); // keeps the line breaks of the text
                 __builder.AddContent(25, BodyMarkupText);
                 __builder.CloseElement();
                 __builder.CloseElement();
