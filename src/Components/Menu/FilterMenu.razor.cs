@@ -309,7 +309,7 @@ public class FilterMenu : KTComponent, IAsyncDisposable, IDisposable
         _dotNetRef?.Dispose();
     }
     
-    public new void Dispose()
+    public void Dispose()
     {
         GC.SuppressFinalize(this);
         _dotNetRef?.Dispose();

@@ -174,7 +174,7 @@ public class HeaderMenu : KTComponent, IAsyncDisposable, IDisposable
         _dotNetRef?.Dispose();
     }
     
-    public new void Dispose()
+    public void Dispose()
     {
         GC.SuppressFinalize(this);
         _dotNetRef?.Dispose();
